@@ -1,0 +1,10 @@
+namespace FensaLix
+{
+    /// <summary>
+    /// Container for a firmware flash image; it has no members.
+    /// </summary>
+    class FlashImage
+    {
+
+    }
+}
