@@ -109,7 +109,7 @@ namespace FensaLix
                     {
                         SByte sb;
                         sb = (sbyte)st.CODEC_1_AIN[i];
-                        d = sb;
+                        d = sb / 2.0;
                         codec.inputGain[i] = d;
                     }
 
@@ -300,7 +300,7 @@ namespace FensaLix
                             }
                             else
                             {
-                                toolStripStatusLabel1.Text = "GetLong() failed,  #"+DSPFunctions.GetError(bData[7]);
+                                toolStripStatusLabel1.Text = "GetLong() failed,  #"+DSPFunctions.GetError(bData[13]);
                                 toolStripStatusLabel1.ForeColor = Color.Red;
                             }
 
@@ -1029,6 +1029,7 @@ namespace FensaLix
                 ret = 0;
                 while (ret == 0)
                     ret = USB.ReadHidData1(ref bData);
+                USB.bCommandWaiting = false;
 
                 FlashAddress += 60;
                 toolStripProgressBar2.Value += 1;
@@ -1049,6 +1050,7 @@ namespace FensaLix
                 ret = 0;
                 while (ret == 0)
                     ret = USB.ReadHidData1(ref bData);
+                USB.bCommandWaiting = false;
             }
 
             toolStripProgressBar2.Value += 1;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Threading;
 
 using randz.CustomControls;
-using Utility;
 using System.Runtime.Serialization.Formatters.Soap;
 using FensaLix.Properties;
 
@@ -495,8 +494,7 @@ namespace FensaLix
 
             try
             {
-                // Q entries are checked against the same 20..8000 range used for frequencies.
-                if (CheckDouble(tb.Text, 20, 8000, tb)) return;
+                if (CheckDouble(tb.Text, .1, 24, tb)) return;
                 crossover.XOver_Q[ix] = double.Parse(tb.Text);
                 timerSaveSettings.Enabled = true;
 
@@ -523,7 +521,7 @@ namespace FensaLix
 
             try
             {
-                if (CheckDouble(tb.Text, 20, 8000, tb)) return;
+                if (CheckDouble(tb.Text, .1, 24, tb)) return;
                 crossover.XOver_Q[ix] = double.Parse(tb.Text);
                 errorProvider1.SetError(tb, "");
                 timerSaveSettings.Enabled = true;

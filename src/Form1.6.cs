@@ -612,15 +612,15 @@ namespace FensaLix
             var orgCursor = Cursor.Current;
             Cursor.Current = Cursors.WaitCursor;
             // Both the HP and LP filters of the channel are sent, each followed by a 200 ms pause.
-            // The flag is true only when the type differs from the last one clicked, which is kept
-            // in crossoverTags[0].
-            crossover.Update(crossover.SelectedChannel, !(crossoverTags[0] == type));
+            // The flag is true only when the type differs from the last one clicked for this
+            // channel, which is kept in crossoverTags[channel].
+            crossover.Update(crossover.SelectedChannel, !(crossoverTags[crossover.SelectedChannel] == type));
             Thread.Sleep(200);
-            crossover.Update(crossover.SelectedChannel + 8, !(crossoverTags[0] == type));
+            crossover.Update(crossover.SelectedChannel + 8, !(crossoverTags[crossover.SelectedChannel] == type));
             Thread.Sleep(200);
             Cursor.Current = orgCursor;
             // Updated after both sends, so the comparison above sees the previous type.
-            crossoverTags[0] = type;
+            crossoverTags[crossover.SelectedChannel] = type;
             UpdateCrossoverControls();
             switch (type)
             {

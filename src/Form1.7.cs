@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Diagnostics;
 using System.Windows.Forms;
-using Com.Zalnetor.Libs.Usb;
 using System.Threading;
 using System.Threading.Tasks;
 
@@ -341,8 +340,8 @@ namespace FensaLix
             }
         }
         /// <summary>
-        /// PlotPoints sets the chart's array sizes, so an open chart is closed and rebuilt with the
-        /// new count. If parsing fails, the chart stays closed and the error is shown beside the
+        /// PlotPoints sets the chart's and the response's array sizes, so pr2 and an open chart are
+        /// rebuilt with the new count. If parsing fails, the chart stays closed and the error is shown beside the
         /// box.
         /// </summary>
         private void textBoxPlotPoints_Leave(object sender, EventArgs e)
@@ -358,6 +357,7 @@ namespace FensaLix
             try
             {
                 Properties.Settings.Default.PlotPoints = int.Parse(textBoxPlotPoints.Text);
+                pr2 = new ComputeResponse2(Properties.Settings.Default.PlotPoints);
                 errorProvider1.SetError(textBoxPlotPoints, "");
                 if (bPlot)
                 {
@@ -793,10 +793,10 @@ namespace FensaLix
                     Properties.Settings.Default.InputMeterRMSHoldGain = dData;
                     break;
                 case 16:
-                    Properties.Settings.Default.InputMeterRMSHoldGain = dData;
+                    Properties.Settings.Default.InternalMeterRMSHoldGain = dData;
                     break;
                 case 17:
-                    Properties.Settings.Default.OutputMeterRMSHoldOffset = dData;
+                    Properties.Settings.Default.OutputMeterRMSHoldGain = dData;
                     break;
                 case 18:
                     Properties.Settings.Default.InputMeterPeakHoldOffset = dData;

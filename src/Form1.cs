@@ -94,9 +94,7 @@ namespace FensaLix
             //Input and Internal meters
             textBoxInputMeterRMSOffset.Text = Properties.Settings.Default.InputMeterRMSOffset.ToString("f2");
             textBoxInternalMeterRMSOffset.Text = Properties.Settings.Default.InternalMeterRMSOffset.ToString("f2");
-            // The output RMS offset box is filled from the input RMS offset setting, so the two
-            // start out the same.
-            textBoxOutputMeterRMSOffset.Text = Properties.Settings.Default.InputMeterRMSOffset.ToString("f2");
+            textBoxOutputMeterRMSOffset.Text = Properties.Settings.Default.OutputMeterRMSOffset.ToString("f2");
 
             textBoxInputMeterRMSGain.Text = Properties.Settings.Default.InputMeterRMSGain.ToString("f2");
             textBoxInternalMeterRMSGain.Text = Properties.Settings.Default.InternalMeterRMSGain.ToString("f2");
@@ -319,7 +317,7 @@ namespace FensaLix
             {
                 //Open the file
                 stream = File.Open(fileName, FileMode.Open);
-                SoapFormatter formatter = new SoapFormatter();
+                SettingsFileFormatter formatter = new SettingsFileFormatter();
                 // The binder rejects any type outside the allowed set, so a file that names
                 // another type fails with a SerializationException and is shown in a message box.
                 formatter.Binder = new SettingsFileBinder();
@@ -944,6 +942,31 @@ namespace FensaLix
                     || type == typeof(string)
                     || type == typeof(ArrayList)
                     || type == typeof(Hashtable);
+            }
+        }
+        /************************************
+        * Reads the settings file, which holds one SOAP envelope
+        * per object: each Deserialize call hands the SoapFormatter
+        * just the next envelope, since Mono's SoapFormatter reads
+        * past the end of the first one.
+        ************************************/
+        private sealed class SettingsFileFormatter
+        {
+            private SoapFormatter soap = new SoapFormatter();
+            public System.Runtime.Serialization.SerializationBinder Binder { set { soap.Binder = value; } }
+
+            public object Deserialize(Stream stream)
+            {
+                const string end = "</SOAP-ENV:Envelope>";
+                MemoryStream envelope = new MemoryStream();
+                int matched = 0, b;
+                while (matched < end.Length && (b = stream.ReadByte()) >= 0)
+                {
+                    envelope.WriteByte((byte)b);
+                    matched = b == end[matched] ? matched + 1 : (b == end[0] ? 1 : 0);
+                }
+                envelope.Position = 0;
+                return soap.Deserialize(envelope);
             }
         }
     }//Form1

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using VerticalLabel;
 using System.Globalization;
 
 namespace FensaLix

@@ -48,6 +48,23 @@ namespace FensaLix
         }
 
         /// <summary>
+        /// Multiplies one RBJ peaking-EQ band (Hz, dB, Q) into gains; bands that would give
+        /// NaN (q or freq not positive, freq at or above fs/2) are skipped.
+        /// </summary>
+        public void crunch(double freq, double gain, double q)
+        {
+            if (q <= 0 || freq <= 0 || freq >= DspSampleRate / 2) return;
+            double A = Math.Pow(10.0, gain / 40);
+            double w0 = two_pi * freq / DspSampleRate;
+            double alpha = Math.Sin(w0) / (2 * q);
+            double a0 = 1 + alpha / A;
+            double[] y = { (1 + alpha * A) / a0, -2 * Math.Cos(w0) / a0, (1 - alpha * A) / a0 };
+            double[] x = { -2 * Math.Cos(w0) / a0, (1 - alpha / A) / a0 };
+            for (int i = 0; i != points; i++)
+                gains[i] = gains[i] * Transfer(ref x, ref y, i);
+        }
+
+        /// <summary>
         /// H = (y0 + y1 z^-1 + y2 z^-2) / (1 + x0 z^-1 + x1 z^-2); y holds at least three numerator
         /// coefficients and x at least two denominator ones.
         /// </summary>

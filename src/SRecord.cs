@@ -19,6 +19,14 @@ namespace FensaLix
         public int lines;
         private string temp;
 
+        /// <summary>
+        /// Values of type.
+        /// </summary>
+        public static class SREC_TYPE
+        {
+            public const int S0 = 0, S1 = 1, S9 = 9;
+        }
+
         public SRecord()
         {
             dataString = "";

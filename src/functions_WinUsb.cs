@@ -146,7 +146,7 @@ namespace FensaLix
         /// Vendor control read from the device; same bJM60_Working gate and exact-length rule as
         /// the write.
         /// </summary>
-        public static bool fnWinusb_ControlIn(byte comando, byte indice, byte valor, byte longitud, ref byte[] datos)
+        public static bool fnWinusb_ControlIn(byte comando, ushort indice, ushort valor, ushort longitud, ref byte[] datos)
         {
             if (!bJM60_Working)
                 return (false);
