@@ -34,7 +34,8 @@ namespace FensaLix
         }
 
         /// <summary>
-        /// Knob scale is (dB + 100) * 4.
+        /// Knob scale is (dB + 100) * 4. dbToInt rounds: a level read back from the unit (Q3.29,
+        /// then 20*log10) lies a hair off its quarter-dB step and must not drop to the step below.
         /// </summary>
         public double IntTodB(int knob)
         {
@@ -43,7 +44,7 @@ namespace FensaLix
 
         public int dbToInt(double dB)
         {
-            return (int)((dB + 100) * 4);
+            return (int)Math.Round((dB + 100) * 4);
         }
 
         /// <summary>
