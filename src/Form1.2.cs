@@ -413,7 +413,9 @@ namespace FensaLix
                                 else
                                 {
                                     radioButtonP1.Checked = false;
-                                    radioButtonP2.Checked = true;
+                                    radioButtonP2.Checked = selectedProfile == 1;
+                                    radioButtonP3.Checked = selectedProfile == 2;
+                                    radioButtonP4.Checked = selectedProfile == 3;
 
                                 }
                                 break;      // Don't process any further messages

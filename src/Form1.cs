@@ -236,6 +236,8 @@ namespace FensaLix
             // and
             // set the array of controls based upon 
             // selected profile
+            // The working objects are profile 0's, also when no file opens.
+            SettingsSelectedToCurrent(0);
             OpenSettings(currentFileName);
 
             FB.Init();
