@@ -35,6 +35,7 @@ namespace FensaLix
             textBoxGZCompressedFile.Text = Properties.Settings.Default.SettingtextBoxGZCompressedFile3;
             textBoxURL.Text = Properties.Settings.Default.SettingtextBoxURL;
             textBoxFTPURL.Text = Properties.Settings.Default.SettingtextBoxFTPURL;
+            comboLastfile.Items.Add(textBoxSRecFile.Text);  // the S-record file, to choose for erase, program, verify and checksum
 
             txtpaso.Text = "";
             MyFileOpen = new OpenFileDialog();

@@ -240,6 +240,7 @@ namespace FensaLix
                 // returns.
                 while (result == 0)
                     result = USB.ReadHidData1(ref d);
+                USB.bCommandWaiting = false;
                 FlashAddress += 59;
 
                 toolStripProgressBar2.Value += 1;
@@ -262,6 +263,7 @@ namespace FensaLix
                 result = 0;
                 while (result == 0)
                     result = USB.ReadHidData1(ref d);
+                USB.bCommandWaiting = false;
             }
 
             toolStripProgressBar2.Value += 1;

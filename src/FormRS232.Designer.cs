@@ -51,6 +51,7 @@ namespace FensaLix
             // 
             // comboBoxBaud
             // 
+            this.comboBoxBaud.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxBaud.FormattingEnabled = true;
             this.comboBoxBaud.Items.AddRange(new object[] {
             "9600",

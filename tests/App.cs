@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -21,12 +22,24 @@ namespace FensaLix.Tests
 
         /// <summary>
         /// A new main window, connected to the unit; shown (with the startup dialog answered by
-        /// choice: 0 send, 1 retrieve, 2 offline) when choice is given.
+        /// choice: 0 send, 1 retrieve and cancel the retrieve, 2 offline) when choice is given. Unless
+        /// it is a restart, the program starts without a settings file and the unit with its defaults.
         /// </summary>
-        public static Form1 Start(int choice = -1)
+        public static Form1 Start(int choice = -1, bool restart = false)
         {
+            // Offline, service mode and the remembered password outlive a window: each start begins without them.
+            USB.bOffline = false;
+            Form1.bSuperUser = false;
+            Properties.Settings.Default.PasswordLast = "";
+            if (!restart)
+                Properties.Settings.Default.LastFile = Path.Combine(Path.GetTempPath(), "no-settings-file.xml");
             Form1 form = null;
             Answering(() => form = new Form1());
+            if (!restart)
+            {
+                USB.WriteHidData1(new byte[] { 0xCD }, 150);        // the unit's factory defaults
+                USB.WriteHidData1(new byte[] { 209, 0, 0 }, 150);   // on profile 0
+            }
             if (choice >= 0)
                 Answering(() => { form.Show(); Pump(300); }, f =>
                 {

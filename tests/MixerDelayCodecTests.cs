@@ -18,7 +18,7 @@ namespace FensaLix.Tests
         static Form1 Reopen(Form1 old)
         {
             old.Dispose();
-            Form1 form = Start(choice: 1);
+            Form1 form = Start(choice: 1, restart: true);
             SyncFromUnit(form);
             return form;
         }

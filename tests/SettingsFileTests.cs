@@ -73,7 +73,7 @@ namespace FensaLix.Tests
                 Assert.Equal("1.00", Get<TextBox[]>(form, "textDelay")[2].Text);
                 Assert.Equal(-4, Get<VScrollBar[]>(form, "PEQScrollbar")[17].Value);
 
-                again = Start();
+                again = Start(restart: true);
                 Assert.Equal("DSP-8  File: " + path, again.Text);
                 Assert.Equal(Enumerable.Repeat(4.0, 5), ReadProfile(again, 3));
             }

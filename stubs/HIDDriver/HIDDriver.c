@@ -372,6 +372,12 @@ static void command(const unsigned char *c)
         memcpy(r + 1, s + O_PW, 12);
         reply(r, 13);
         break;
+    case 0xDD:      /* USB messages on (b1): the unit answers with a 226 text report */
+        if (c[1])
+            reply((const unsigned char *)"\342USB messages on", 17);
+        else
+            ack();
+        break;
     case 0xE4:      /* power amp */
         if (c[1] == 0 || c[1] == 1)     /* standby on / off: register 0x05, output state */
             amp[0][5] = amp[1][5] = c[1] ? 0x0F : 0x00;

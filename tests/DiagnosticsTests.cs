@@ -1,0 +1,92 @@
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using static FensaLix.Tests.App;
+
+namespace FensaLix.Tests
+{
+    /// <summary>The Diagnostics window of service mode (job 17).</summary>
+    public class DiagnosticsTests
+    {
+        static FormDiagnostics Open(Form1 form)
+        {
+            PumpUntil(() => Get<TabControl>(form, "tabControl1").Enabled);   // the sync from the unit is done
+            Call(form, "ShowHidden", true);
+            Raise(form, "diagnosticsToolStripMenuItem_Click", Get<ToolStripMenuItem>(form, "diagnosticsToolStripMenuItem"));
+            return Application.OpenForms.OfType<FormDiagnostics>().Single();
+        }
+
+        static string Status(Form f) => Get<ToolStripStatusLabel>(f, "toolStripStatusLabel1").Text;
+
+        [Fact]
+        public void DiagnosticsSetsAndGetsValuesAndI2CAndConvertsQFormats()
+        {
+            Form1 form = Start(choice: 1);
+            try
+            {
+                FormDiagnostics d = Open(form);
+                d.textBoxMCVModule.Text = "0xf012";
+                d.textBoxMCVIndex.Text = "0x0005";
+                d.textBoxValue.Text = "0x40000000";
+                Get<Button>(d, "buttonSet").PerformClick();
+                d.textBoxMCVIndex.Text = "0x0006";
+                d.textBoxValue.Text = "0x1234";
+                Get<Button>(d, "buttonSet").PerformClick();
+
+                d.textBoxMCVIndex.Text = "0x0005";
+                d.buttonGet.PerformClick();
+                Assert.True(PumpUntil(() => d.textBoxValue.Text == "0x40000000"));
+                Assert.Equal("0xf0d2", d.textBoxMCV.Text);   // the read ORs 0xC0 into the module
+                Assert.Equal("0.50000", d.textBoxDouble.Text);
+                Assert.Equal("GetLong() Success", Status(d));
+                Assert.Equal("GetLong() Success", Get<ToolStripStatusLabel>(form, "toolStripStatusLabel1").Text);
+
+                Get<TextBox>(d, "textBoxDevice").Text = "0x90";
+                Get<TextBox>(d, "textBoxMAP").Text = "0x12";
+                Get<TextBox>(d, "textBoxDataI2C_Set").Text = "0x5a";
+                Get<Button>(d, "buttonI2CSet").PerformClick();
+                Assert.Equal("WriteI2C() success", Status(d));
+                Get<Button>(d, "buttonI2C_Get").PerformClick();
+                Assert.Equal("0x5a", Get<TextBox>(d, "textBoxDataGet").Text);
+                Assert.Equal("ReadI2C() success", Status(d));
+
+                Get<TextBox>(d, "textBoxHex").Text = "0x20000000";
+                Get<Button>(d, "buttonConvertHexToDouble").PerformClick();
+                Assert.Equal((0.25).ToString("f11"), d.textBoxDouble.Text);
+                d.textBoxDouble.Text = (-0.5).ToString();
+                Get<Button>(d, "buttonConvertDoubleToHex").PerformClick();
+                Assert.Equal("0xc0000000", Get<TextBox>(d, "textBoxHex").Text);
+
+                int timeouts = Form1.timeout;
+                Get<CheckBox>(d, "checkBox_Board_Reset").Checked = true;
+                Get<CheckBox>(d, "checkBox_Board_Reset").Checked = false;
+                d.buttonGet.PerformClick();
+                Assert.True(PumpUntil(() => d.textBoxValue.Text == "0x40000000"));
+                Assert.Equal(timeouts, Form1.timeout);   // the reset commands were answered
+
+                Raise(form, "diagnosticsToolStripMenuItem_Click", Get<ToolStripMenuItem>(form, "diagnosticsToolStripMenuItem"));
+                Assert.True(d.IsDisposed);
+            }
+            finally { form.Dispose(); }
+        }
+
+        [Fact]
+        public void DiagnosticsShowsTheReasonForBadEntries()
+        {
+            Form1 form = Start(choice: 1);
+            try
+            {
+                FormDiagnostics d = Open(form);
+                Get<TextBox>(d, "textBoxHex").Text = "0xZZ";
+                var seen = Answering(() => Get<Button>(d, "buttonConvertHexToDouble").PerformClick());
+                Assert.Contains("Could not find any recognizable digits.", seen.Single());
+
+                d.textBoxValue.Text = "twelve";
+                seen = Answering(() => Get<Button>(d, "buttonSet").PerformClick());
+                Assert.Contains("Input string was not in a correct format.", seen.Single());
+                d.Close();
+            }
+            finally { form.Dispose(); }
+        }
+    }
+}

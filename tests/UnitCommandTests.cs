@@ -1,0 +1,94 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using static FensaLix.Tests.App;
+
+namespace FensaLix.Tests
+{
+    /// <summary>The setup tab's unit commands and local actions (job 23).</summary>
+    public class UnitCommandTests
+    {
+        static Form1 StartSynced()
+        {
+            Form1 form = Start(choice: 1);
+            PumpUntil(() => Get<TabControl>(form, "tabControl1").Enabled);   // the sync from the unit is done
+            return form;
+        }
+
+        static void Press(Form1 form, string button) => Raise(form, button + "_Click", Get<Button>(form, button));
+
+        [Fact]
+        public void UnitCommandsGoOutOnlyWhileUSBIsOpen()
+        {
+            Form1 form = StartSynced();
+            try
+            {
+                Label version = Get<Label>(form, "labelVersion");
+                Press(form, "buttonCloseUSB");
+                Assert.Equal("USB disconnected", Get<ToolStripTextBox>(form, "toolStripTextBox2").Text);
+                Assert.Equal("USB: 0", Get<Label>(form, "labelStatus").Text);
+                Press(form, "buttonGetVersion");
+                Pump(300);
+                Assert.Equal("Waitin...", version.Text);   // nothing reaches a closed link
+
+                Press(form, "buttonReconnectUSB");
+                Assert.Equal("USB connected", Get<ToolStripTextBox>(form, "toolStripTextBox2").Text);
+                int timeouts = Form1.timeout;
+                Press(form, "buttonResetDSP");
+                Press(form, "buttonNewProject");
+                Get<CheckBox>(form, "checkBoxUSB_Messages").Checked = true;
+                Get<CheckBox>(form, "checkBoxCOM_Messages").Checked = true;
+                Get<RadioButton>(form, "radioButtonFS_96").Checked = true;
+                Get<RadioButton>(form, "radioButtonFS_48").Checked = true;
+                Get<CheckBox>(form, "checkBoxUSB_Messages").Checked = false;
+                Get<CheckBox>(form, "checkBoxCOM_Messages").Checked = false;
+                Press(form, "buttonGetVersion");
+                Assert.True(PumpUntil(() => version.Text.StartsWith("Firmware 2.10.000")));
+                Assert.Equal(timeouts, Form1.timeout);   // every command was answered
+            }
+            finally { form.Dispose(); }
+        }
+
+        [Fact]
+        public void LocalActionsStatusTimerEqColourAndPinoutPage()
+        {
+            Form1 form = StartSynced();
+            string cwd = Environment.CurrentDirectory;
+            try
+            {
+                CheckBox status = Get<CheckBox>(form, "checkBoxEnableStatusTimer");
+                status.Checked = false;
+                Raise(form, "checkBoxEnableStatusTimer_Click", status);
+                Assert.False(Get<Timer>(form, "timerGetStatus").Enabled);
+                status.Checked = true;
+                Raise(form, "checkBoxEnableStatusTimer_Click", status);
+                Assert.True(Get<Timer>(form, "timerGetStatus").Enabled);
+
+                TabPage eq = Get<TabPage>(form, "tabPageEQ");
+                Color before = eq.BackColor;
+                Answering(() => Raise(form, "tabPageEQ_DoubleClick", eq), f => Click(f, "Cancel"));
+                Assert.Equal(before, eq.BackColor);
+                Color picked = Color.Empty;
+                Answering(() => Raise(form, "tabPageEQ_DoubleClick", eq), f =>
+                {
+                    ColorDialog cd = Get<ColorDialog>(f, "owner");
+                    Control cell = Get<Control>(cd, "baseColorControl").Controls.Cast<Control>()
+                        .First(c => Get<Color>(c, "internalcolor").ToArgb() != before.ToArgb() && Get<Color>(c, "internalcolor").G < 100);
+                    picked = Get<Color>(cell, "internalcolor");
+                    Call(cell, "OnClick", EventArgs.Empty);
+                    Get<Button>(cd, "okButton").PerformClick();
+                });
+                Assert.Equal(picked.ToArgb(), eq.BackColor.ToArgb());
+
+                // The page is looked up from the program's folder (the README's start folder).
+                Environment.CurrentDirectory = Path.Combine(Path.GetDirectoryName(typeof(UnitCommandTests).Assembly.Location), "../../../../src/bin/Debug");
+                var seen = Answering(() => Press(form, "buttonPinout"));
+                Assert.DoesNotContain(seen, t => t.Contains("Cannot find the specified file"));
+            }
+            finally { Environment.CurrentDirectory = cwd; form.Dispose(); }
+        }
+    }
+}
