@@ -55,6 +55,21 @@ namespace FensaLix.Tests
             return form;
         }
 
+        /// <summary>The Sync-from-unit button, confirmed; the screen then shows what the unit holds.</summary>
+        public static void SyncFromUnit(Form1 form)
+        {
+            form.toolStripStatusLabel1.Text = "";
+            Answering(() => Raise(form, "buttonSyncLocal_Click", form.buttonSyncLocal), f => Click(f, "OK"));
+            Assert.True(PumpUntil(() => form.toolStripStatusLabel1.Text == "Sync from DSP-8 success", 10000));
+        }
+
+        /// <summary>Types text into a box and leaves it (or presses Return), as a user does.</summary>
+        public static void Enter(Form1 form, TextBox box, string text, string handler)
+        {
+            box.Text = text;
+            Raise(form, handler, box);
+        }
+
         public static object Call(object o, string name, params object[] args)
         {
             MethodInfo m = o.GetType().GetMethods(All).First(x => x.Name == name && x.GetParameters().Length == args.Length);

@@ -6,20 +6,9 @@ namespace FensaLix.Tests
 {
     public class CrossoverTests
     {
-        // Sync from the unit (its own button, confirmed), so the controls show what the unit holds.
-        static void SyncFromUnit(Form1 form)
-        {
-            ToolStripStatusLabel status = Get<ToolStripStatusLabel>(form, "toolStripStatusLabel1");
-            status.Text = "";
-            Answering(() => Raise(form, "buttonSyncLocal_Click", Get<Button>(form, "buttonSyncLocal")), f => Click(f, "OK"));
-            Assert.True(PumpUntil(() => status.Text.Contains("success")));
-        }
-
         static void Type(Form1 form, string box, string text, string handler)
         {
-            TextBox tb = Get<TextBox>(form, box);
-            tb.Text = text;
-            Raise(form, handler, tb);
+            Enter(form, Get<TextBox>(form, box), text, handler);
         }
 
         [Fact]

@@ -29,21 +29,11 @@ namespace FensaLix.Tests
             }
         }
 
-        /// <summary>The Sync-from-unit button, confirmed; the screen then shows what the unit holds.</summary>
-        static void SyncFromUnit(Form1 form)
-        {
-            form.toolStripStatusLabel1.Text = "";
-            Answering(() => Raise(form, "buttonSyncLocal_Click", form.buttonSyncLocal), f => Click(f, "OK"));
-            Assert.True(PumpUntil(() => form.toolStripStatusLabel1.Text == "Sync from DSP-8 success"));
-        }
-
         /// <summary>Waits for the response worker to hand its curves to the chart (-123.4 marks it busy).</summary>
         static bool Plotted(Chart cs, int points)
         {
             return PumpUntil(() => cs.Gain1[7, points - 1] != -123.4 && cs.chart1.Series["Amplitude_2"].Points.Count == points);
         }
-
-        static void Enter(Form1 form, TextBox box, string text, string leave) { box.Text = text; Raise(form, leave, box); }
 
         [Fact]
         public void BandEditsReachTheUnitForTheTickedChannelsOnly()

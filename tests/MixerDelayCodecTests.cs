@@ -6,14 +6,6 @@ namespace FensaLix.Tests
 {
     public class MixerDelayCodecTests
     {
-        /// <summary>The Sync-from-unit button, confirmed; the screen then shows what the unit holds.</summary>
-        static void SyncFromUnit(Form1 form)
-        {
-            form.toolStripStatusLabel1.Text = "";
-            Answering(() => Raise(form, "buttonSyncLocal_Click", form.buttonSyncLocal), f => Click(f, "OK"));
-            Assert.True(PumpUntil(() => form.toolStripStatusLabel1.Text == "Sync from DSP-8 success"));
-        }
-
         /// <summary>A new main window on the same unit, showing what the unit holds.</summary>
         static Form1 Reopen(Form1 old)
         {
@@ -23,7 +15,6 @@ namespace FensaLix.Tests
             return form;
         }
 
-        static void Enter(Form1 form, TextBox box, string text, string leave) { box.Text = text; Raise(form, leave, box); }
         static void Scroll(Form1 form, TrackBar bar, int value, string handler) { bar.Value = value; Raise(form, handler, bar); }
         static void Tick(Form1 form, CheckBox box, bool on, string handler) { box.Checked = on; Raise(form, handler, box); }
 
