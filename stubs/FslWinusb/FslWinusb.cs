@@ -1,6 +1,6 @@
 // Stand-in for the FslWinusb library (WinUSB access to the unit's USB MCU in bootloader mode,
 // through winusb.dll and setupapi.dll, Windows only). There is no device here: this class plays
-// the bootloader in-process as /work/shared/gaps/protocol.md §4 describes: a 64 KB flash image,
+// the bootloader in-process as the team's protocol notes (§4) describe: a 64 KB flash image,
 // erase 0x82, program 0x81, verify 0x87, status 0x8F and a 16-bit checksum 0x83.
 using System;
 using System.Runtime.InteropServices;
