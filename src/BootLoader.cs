@@ -816,7 +816,7 @@ namespace FensaLix
             byte[] data;
             try
             {
-                string url = "http://Wireless.Zentevo.com/dsp8/" + textBoxGZFileName.Text;
+                string url = new Uri(new Uri(textBoxURL.Text), textBoxGZFileName.Text).ToString();
                 data = c.DownloadData(url);
             }
             catch (System.Net.WebException Ex)
@@ -1234,7 +1234,7 @@ namespace FensaLix
             byte[] data;
             try
             {
-                string url = "http://Wireless.Zentevo.com/dsp8/" + textBoxGZFileName.Text;
+                string url = new Uri(new Uri(textBoxURL.Text), textBoxGZFileName.Text).ToString();
                 data = c.DownloadData(url);
             }
             catch (System.Net.WebException Ex)

@@ -130,8 +130,7 @@ namespace FensaLix
             data[2] = (byte)(255 - igain);
             if (tandem)
             {
-                // Tandem mode updates only the first six of the eight stored output gains.
-                for (int i = 0; i < 6; i++) outputGain[i] = gain;
+                for (int i = 0; i < 8; i++) outputGain[i] = gain;
                 data[1] = 12;
             }
             else

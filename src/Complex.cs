@@ -29,11 +29,6 @@ namespace FensaLix
             return new Complex(a.Re + b.Re, a.Im + b.Im);
         }
 
-        public static Complex operator -(Complex a, Complex b)
-        {
-            return new Complex(a.Re - b.Re, a.Im - b.Im);
-        }
-
         public static Complex operator *(Complex a, Complex b)
         {
             return new Complex(a.Re * b.Re - a.Im * b.Im, a.Re * b.Im + a.Im * b.Re);
@@ -53,16 +48,6 @@ namespace FensaLix
         public static bool operator !=(Complex a, Complex b)
         {
             return !(a == b);
-        }
-
-        public override bool Equals(object obj)
-        {
-            return obj is Complex && this == (Complex)obj;
-        }
-
-        public override int GetHashCode()
-        {
-            return Re.GetHashCode() ^ Im.GetHashCode();
         }
 
         public static double Abs(Complex a)

@@ -748,6 +748,7 @@ namespace FensaLix
             while ((nrb = USB.ReadHidData1(ref bData)) > 0)
             {
             }
+            USB.bCommandWaiting = false;
 
             int rowCnt = size / 16;
             dataGridView3.Rows.Add(rowCnt);
@@ -783,7 +784,7 @@ namespace FensaLix
 
 
             int nrPackets;
-            nrPackets = size / packetSize;
+            nrPackets = (size + packetSize - 1) / packetSize;     // the last one may be partial
             Byte[] cmd = new Byte[16];
 
             cmd[0] = 248;
@@ -836,7 +837,7 @@ namespace FensaLix
 
                 if (bData[0] == 248)
                 {
-                    Array.Copy(bData, 1, block, packetSize * nPackets, packetSize);
+                    Array.Copy(bData, 1, block, packetSize * nPackets, Math.Min(packetSize, size - packetSize * nPackets));
                     nPackets++;
                     nrPackets--;
                     address += packetSize;
@@ -901,7 +902,7 @@ namespace FensaLix
 
 
             int nrPackets;
-            nrPackets = size / packetSize;
+            nrPackets = (size + packetSize - 1) / packetSize;     // the last one may be partial
             Byte[] cmd = new Byte[16];
 
             cmd[0] = 244;
@@ -950,7 +951,7 @@ namespace FensaLix
 
                 if (bData[0] == 244)
                 {
-                    Array.Copy(bData, 1, block, packetSize * nPackets, packetSize);
+                    Array.Copy(bData, 1, block, packetSize * nPackets, Math.Min(packetSize, size - packetSize * nPackets));
                     nPackets++;
                     nrPackets--;
                     address += packetSize;

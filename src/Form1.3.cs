@@ -479,8 +479,8 @@ namespace FensaLix
             {
                 Byte[] d = new Byte[64];
                 d[0] = 0xe5;  // Sample rate
-                // This packet is built but never passed to WriteHidData1.
                 d[1] = 2;     // 192 kHz    
+                USB.WriteHidData1(d, 150);
             }
         }
 

@@ -142,11 +142,11 @@ namespace FensaLix
             try
             {
                 d = Double.Parse(textBox_Turnon_delay.Text);
+                // Keeps the track bar in the same hundredths scale as the Scroll handler; an
+                // out-of-range value throws here, before anything is stored or sent.
+                trackBar_Turnon_delay.Value = (int)(d * 100.0);
                 delay.turnonDelay = d;
                 delay.SendTurnOnDelay();
-                // Keeps the track bar in the same hundredths scale as the Scroll handler. This
-                // runs after the value has already been sent.
-                trackBar_Turnon_delay.Value = (int)(d * 100.0);
                 errorProvider1.SetError(textBox_Turnon_delay, "");
             }
             catch (Exception ex)
@@ -471,11 +471,15 @@ namespace FensaLix
 
             SelectHPRadioButton(crossover.XOver_Slope[crossover.SelectedChannel]);
             SelectLPRadioButton(crossover.XOver_Slope[(crossover.SelectedChannel + 8)]);
-            // Type 1 is Butterworth and type 2 is Linkwitz-Riley. Type 2 hides the odd slopes,
-            // because only 12/24/36/48 dB are offered for it.
+            // Type 1 is Butterworth and type 2 is Linkwitz-Riley. Type 1 shows the odd slopes and
+            // type 2 hides them, because only 12/24/36/48 dB are offered for it.
             switch (crossover.XOver_Type[channel])
             {
                 case 1:
+                    radioButtonX2HPSlope6DB.Visible = (true);
+                    radioButtonX2HPSlope18DB.Visible = (true);
+                    radioButtonX2HPSlope30DB.Visible = (true);
+                    radioButtonX2HPSlope42DB.Visible = (true);
                     radioButtonX2_HP_Butter.Checked = (true);
                     break;
                 case 2:
@@ -490,6 +494,10 @@ namespace FensaLix
             switch (crossover.XOver_Type[(channel + 8)])
             {
                 case 1:
+                    radioButtonX2LPSlope6DB.Visible = (true);
+                    radioButtonX2LPSlope18DB.Visible = (true);
+                    radioButtonX2LPSlope30DB.Visible = (true);
+                    radioButtonX2LPSlope42DB.Visible = (true);
                     radioButtonX2_LP_Butter.Checked = (true);
                     break;
                 case 2:

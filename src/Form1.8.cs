@@ -111,21 +111,18 @@ namespace FensaLix
         {
             byte[] bData = new byte[64];
             pw = "";
-            if (USB.WriteHidData1(new byte[] { 0xC1 }, 150) <= 0)
+            if (!Utils.SendAndWait(new byte[] { Constants.CMD_GET_REMOTE_PW }, Constants.CMD_GET_REMOTE_PW, ref bData))
                 return;
-            DateTime end = DateTime.Now.AddMilliseconds(2000);
-            while (DateTime.Now < end)
-            {
-                if (USB.ReadHidData1(ref bData) > 0 && bData[0] == 0xC1)
-                {
-                    USB.bCommandWaiting = false;
-                    int n = 0;
-                    while (n < 12 && bData[1 + n] != 0)
-                        n++;
-                    pw = Encoding.ASCII.GetString(bData, 1, n);
-                    return;
-                }
-            }
+            int n = 0;
+            while (n < 12 && bData[1 + n] != 0)
+                n++;
+            pw = Encoding.ASCII.GetString(bData, 1, n);
+        }
+
+        // The user's tick goes to USB.bOffline, as the startup dialog's offline choice does.
+        private void checkBoxOffLine_Click(object sender, EventArgs e)
+        {
+            USB.bOffline = checkBoxOffLine.Checked;
         }
 
         private void timerEnableTabControl_Tick(object sender, EventArgs e)
@@ -136,7 +133,7 @@ namespace FensaLix
 
         private void timerGetVersion_Tick(object sender, EventArgs e)
         {
-            USB.WriteHidData1(new byte[] { 0xde }, 150);
+            USB.WriteHidData1(new byte[] { Constants.CMD_GET_VERSION }, 150);
             timerGetVersion.Enabled = false;
         }
 

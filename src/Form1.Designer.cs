@@ -8777,6 +8777,7 @@ namespace FensaLix
             this.checkBoxOffLine.TabIndex = 2;
             this.checkBoxOffLine.Text = "Offline";
             this.checkBoxOffLine.UseVisualStyleBackColor = true;
+            this.checkBoxOffLine.Click += new System.EventHandler(this.checkBoxOffLine_Click);
             // 
             // groupBoxMeters
             // 

@@ -366,28 +366,7 @@ namespace FensaLix
                 codec3 = (Codec)formatter.Deserialize(stream);
                 crossover3 = (Crossover)formatter.Deserialize(stream);
 
-                // Only profiles 0 and 1 are mapped here. Any other selection makes profile 1 the
-                // active one.
-                if (selectedProfile == 0)
-                {
-                    settings = settings0;
-                    peqGraphic = peqGraphic0;
-                    peqParametric = peqParametric0;
-                    mixer = mixer0;
-                    delay = delay0;
-                    codec = codec0;
-                    crossover = crossover0;
-                }
-                else
-                {
-                    settings = settings1;
-                    peqGraphic = peqGraphic1;
-                    peqParametric = peqParametric1;
-                    mixer = mixer1;
-                    delay = delay1;
-                    codec = codec1;
-                    crossover = crossover1;
-                }
+                SettingsSelectedToCurrent(selectedProfile);
 
                 UpdateControls();
 

@@ -59,7 +59,21 @@ namespace FensaLix
             for (int i = 0; i < channels; i++)
             {
                 uint v = Utils.ByteArrayToUint32(ref data, 4 * i);
-                dB_raw[i] = type == 0 ? mc.crunchMs(v) : type == 1 ? mc.crunchPk(v) : type == 2 ? mc.crunchMs_Hold(v) : mc.crunchPk_Hold(v);
+                switch (type)
+                {
+                    case 0:
+                        dB_raw[i] = mc.crunchMs(v);
+                        break;
+                    case 1:
+                        dB_raw[i] = mc.crunchPk(v);
+                        break;
+                    case 2:
+                        dB_raw[i] = mc.crunchMs_Hold(v);
+                        break;
+                    default:
+                        dB_raw[i] = mc.crunchPk_Hold(v);
+                        break;
+                }
                 level[i] = dB_raw[i] * gain + offset;
             }
             Invalidate();

@@ -12,8 +12,6 @@ namespace FensaLix
         public uint[] q = new uint[8];
         public uint[] gain = new uint[8];
 
-        public int size = 96;
-
         public Int32 DoAll(ref byte[] bArray)
         {
             int index = 0;

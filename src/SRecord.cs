@@ -24,7 +24,7 @@ namespace FensaLix
         /// </summary>
         public static class SREC_TYPE
         {
-            public const int S0 = 0, S1 = 1, S9 = 9;
+            public const int S0 = 0;
         }
 
         public SRecord()

@@ -190,7 +190,7 @@ namespace FensaLix
         /// Sends a packet and reads replies directly until one starts with id (0 = any but 198),
         /// up to 3 attempts of one second each. Clears bCommandWaiting after every reply read.
         /// </summary>
-        static bool SendAndWait(byte[] packet, byte id, ref byte[] reply)
+        internal static bool SendAndWait(byte[] packet, byte id, ref byte[] reply)
         {
             for (int attempt = 0; attempt != 3; attempt++)
             {

@@ -1,7 +1,7 @@
 // Stand-in for the FslWinusb library (WinUSB access to the unit's USB MCU in bootloader mode,
 // through winusb.dll and setupapi.dll, Windows only). There is no device here: this class plays
-// the bootloader in-process as the team's protocol notes (§4) describe: a 64 KB flash image,
-// erase 0x82, program 0x81, verify 0x87, status 0x8F and a 16-bit checksum 0x83.
+// the bootloader in-process: a 64 KB flash image, erase 0x82, program 0x81, verify 0x87, status 0x8F
+// and a 16-bit checksum 0x83.
 using System;
 using System.Runtime.InteropServices;
 
@@ -18,15 +18,10 @@ namespace FslWinusb
             public byte Data0, Data1, Data2, Data3, Data4, Data5, Data6, Data7;
         }
 
-        public enum USBD_PIPE_TYPE { Control, Isochronous, Bulk, Interrupt }
-
         [StructLayout(LayoutKind.Sequential)]
         public struct WINUSB_PIPE_INFORMATION
         {
-            public USBD_PIPE_TYPE PipeType;
             public byte PipeId;
-            public ushort MaximumPacketSize;
-            public byte Interval;
         }
 
         [StructLayout(LayoutKind.Sequential, Pack = 1)]
@@ -56,10 +51,7 @@ namespace FslWinusb
 
         public static bool usb_QueryPipe(byte AlternateInterfaceNumber, byte PipeIndex, ref WINUSB_PIPE_INFORMATION PipeInformation)
         {
-            PipeInformation.PipeType = USBD_PIPE_TYPE.Bulk;
             PipeInformation.PipeId = 0x81;
-            PipeInformation.MaximumPacketSize = 64;
-            PipeInformation.Interval = 0;
             return true;
         }
 

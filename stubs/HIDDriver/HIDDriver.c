@@ -1,13 +1,22 @@
 /* Stand-in for HIDDriver.dll, the USB HID link to the DSP unit (built as libHIDDriver.so, which
  * Mono loads for DllImport("HIDDriver.dll")). There is no unit here: this library plays it
- * in-process, as the team notes protocol.md §1-§3 and §5 describe. Every command gets a reply
- * (204 = ack when no other is due); replies become readable 5 ms after WriteHidData returns. */
+ * in-process. Every command gets a reply (204 = ack when no other is due); replies become
+ * readable 5 ms after the command has run. Like a unit's flash, its state (profiles, password,
+ * memories, amp registers, projects) outlives the program: it lives in ~/.dsp8-unit, mapped into
+ * memory when the program first opens the device, so each change a command makes lands in that
+ * file. Factory defaults (0xCD) reset it. When HIDDRIVER_TRACE names a file, each report the
+ * unit receives is appended to it as a line of hex bytes. */
 
+#include <fcntl.h>
 #include <pthread.h>
 #include <stdint.h>
 #include <stdio.h>
+#include <stdlib.h>
 #include <string.h>
+#include <sys/mman.h>
+#include <sys/stat.h>
 #include <time.h>
+#include <unistd.h>
 
 #define REP 64                      /* report size */
 #define QMAX 65536                  /* reply queue (power of two) */
@@ -40,21 +49,27 @@ typedef struct
     unsigned char peq[31][PEQ_SIZE];
 } image_t;
 
+typedef struct
+{
+    image_t prof[4];
+    int profile;
+    unsigned char imem[0x10000];            /* internal memory: 252 / 0xFE / 248 */
+    unsigned char xmem[0x1000000];          /* external flash: 0xF3 / 0xF2 / 244 */
+    unsigned char i2c[256][256];
+    unsigned char amp[2][16];               /* amp registers, reply 215 */
+    struct { uint32_t key, value; } values[256];    /* 18 / 19: (module << 16 | index) */
+    int nValues;
+    unsigned char projects[62];             /* entries per project: 2 + its snapshots */
+    int nProjects;
+} unit_t;
+
 static pthread_mutex_t lock = PTHREAD_MUTEX_INITIALIZER;
 static unsigned char queue[QMAX][REP];
 static long long ready[QMAX];       /* ns, monotonic */
 static unsigned head, tail;
-static long long replyAt;           /* ready time of the replies to the current command */
 
-static int connected, started;
-static image_t prof[4];
-static int profile;
-static unsigned char imem[0x10000];         /* internal memory: 252 / 0xFE / 248 */
-static unsigned char xmem[0x1000000];       /* external flash: 0xF3 / 0xF2 / 244 */
-static unsigned char i2c[256][256];
-static unsigned char amp[2][16];            /* amp registers, reply 215 */
-static struct { uint32_t key, value; } values[256];   /* 18 / 19: (module << 16 | index) */
-static int nValues;
+static int connected;
+static unit_t *unit;                /* mapped from ~/.dsp8-unit */
 
 /* Trim channel -> storage slot; the image keeps trims in the order 0,6,1,2,3,4,5,7 */
 static const int trimSlot[8] = { 0, 2, 3, 4, 5, 6, 1, 7 };
@@ -95,7 +110,6 @@ static void reply(const unsigned char *r, int n)
         return;
     memset(queue[tail % QMAX], 0, REP);
     memcpy(queue[tail % QMAX], r, n);
-    ready[tail % QMAX] = replyAt;
     tail++;
 }
 
@@ -162,9 +176,9 @@ static void syncStream(void)
     uint32_t sum = 0;
     int b;
 
-    sendBlock(32, prof[profile].si, SI_SIZE, &sum);
+    sendBlock(32, unit->prof[unit->profile].si, SI_SIZE, &sum);
     for (b = 0; b < 31; b++)
-        sendBlock(b, prof[profile].peq[b], PEQ_SIZE, &sum);
+        sendBlock(b, unit->prof[unit->profile].peq[b], PEQ_SIZE, &sum);
     put32(r + 3, sum);
     reply(r, 7);
 }
@@ -180,7 +194,7 @@ static uint32_t q31(double x)
  * inputs after the input gain, 1 = after the mixer, 2 = DSP output (before trims; muted = 0). */
 static void meters(int group, int type)
 {
-    const unsigned char *s = prof[profile].si;
+    const unsigned char *s = unit->prof[unit->profile].si;
     unsigned char r[REP] = { 227, group };
     double in[6], ms, pk, g;
     int i, j, n;
@@ -217,44 +231,61 @@ static void meters(int group, int type)
     reply(r, REP);
 }
 
-/* 248 / 244: floor(size / pkt) packets of pkt bytes from mem */
+/* 248 / 244: size bytes from mem in packets of pkt bytes, the last one partial */
 static void readBlock(const unsigned char *c, const unsigned char *mem, uint32_t mask)
 {
     unsigned char r[REP];
     uint32_t addr = c[1] | c[2] << 8 | c[3] << 16;
     uint32_t size = c[4] | c[5] << 8 | c[6] << 16;
-    uint32_t pkt = c[7] | c[8] << 8, k, i;
+    uint32_t pkt = c[7] | c[8] << 8, k, i, n;
 
-    if (pkt == 0 || pkt > 63 || size < pkt)
+    if (pkt == 0 || pkt > 63 || size == 0)
     {
         ack();
         return;
     }
     r[0] = c[0];
-    for (k = 0; k < size / pkt; k++)
+    for (k = 0; k < size; k += n)
     {
-        for (i = 0; i < pkt; i++)
-            r[1 + i] = mem[(addr + k * pkt + i) & mask];
-        reply(r, 1 + pkt);
+        n = size - k < pkt ? size - k : pkt;
+        for (i = 0; i < n; i++)
+            r[1 + i] = mem[(addr + k + i) & mask];
+        reply(r, 1 + n);
     }
+}
+
+/* The unit as it leaves the factory: default profiles, blank memories, amps on, two projects. */
+static void factory(void)
+{
+    int i;
+
+    memset(unit, 0, sizeof *unit);
+    for (i = 0; i < 4; i++)
+        defaults(&unit->prof[i]);
+    memset(unit->imem, 0xFF, sizeof unit->imem);
+    memset(unit->xmem, 0xFF, sizeof unit->xmem);
+    unit->amp[0][5] = unit->amp[1][5] = 0x0F;
+    unit->nProjects = 2;
+    unit->projects[0] = 4;
+    unit->projects[1] = 3;
 }
 
 static uint32_t *value(uint32_t key, int add)
 {
     int i;
-    for (i = 0; i < nValues; i++)
-        if (values[i].key == key)
-            return &values[i].value;
-    if (!add || nValues == 256)
+    for (i = 0; i < unit->nValues; i++)
+        if (unit->values[i].key == key)
+            return &unit->values[i].value;
+    if (!add || unit->nValues == 256)
         return NULL;
-    values[nValues].key = key;
-    values[nValues].value = 0;
-    return &values[nValues++].value;
+    unit->values[unit->nValues].key = key;
+    unit->values[unit->nValues].value = 0;
+    return &unit->values[unit->nValues++].value;
 }
 
 static void command(const unsigned char *c)
 {
-    unsigned char *s = prof[profile].si;
+    unsigned char *s = unit->prof[unit->profile].si;
     unsigned char r[REP];
     uint32_t a, *v;
     int i;
@@ -267,12 +298,19 @@ static void command(const unsigned char *c)
         reply(r, 28);
         break;
     case 0xEA:      /* status: StateReg, temperature LE (about 30 C), profile, amps 1-4, 5-8 */
-        r[0] = 234; r[1] = 0; r[2] = 0xB0; r[3] = 0x06; r[4] = profile; r[5] = 0x0F; r[6] = 0x0F;
+        r[0] = 234; r[1] = 0; r[2] = 0xB0; r[3] = 0x06; r[4] = unit->profile;
+        r[5] = unit->amp[0][5]; r[6] = unit->amp[1][5];     /* output state registers */
         reply(r, 7);
         break;
-    case 0xEB:      /* project list: 2 projects, 4 and 3 entries */
-        r[0] = 235; r[1] = 2; r[2] = 4; r[3] = 3;
-        reply(r, 4);
+    case 0xEB:      /* project list: count, then each project's entries */
+        r[0] = 235; r[1] = unit->nProjects;
+        memcpy(r + 2, unit->projects, unit->nProjects);
+        reply(r, 2 + unit->nProjects);
+        break;
+    case 0xDA:      /* new project: its initial entry alone */
+        if (unit->nProjects < 62)
+            unit->projects[unit->nProjects++] = 2;
+        ack();
         break;
     case 0xEC:      /* select project / snapshot: echo, no error */
         r[0] = 236; r[1] = c[1]; r[2] = c[2]; r[3] = 0;
@@ -287,14 +325,13 @@ static void command(const unsigned char *c)
         else
             ack();
         break;
-    case 0xCD:      /* factory defaults */
-        for (i = 0; i < 4; i++)
-            defaults(&prof[i]);
+    case 0xCD:
+        factory();
         ack();
         break;
     case 0xD1:
         if (c[1] < 4)
-            profile = c[1];
+            unit->profile = c[1];
         ack();
         break;
     case 0xE8:      /* input gain, raw half-dB byte; 12 = all */
@@ -339,9 +376,9 @@ static void command(const unsigned char *c)
     case 0xD4:      /* PEQ {ch, band, fc, q, gain} */
         if (c[1] < 8 && c[2] < 31)
         {
-            memcpy(prof[profile].peq[c[2]] + 4 * c[1], c + 3, 4);
-            memcpy(prof[profile].peq[c[2]] + 32 + 4 * c[1], c + 7, 4);
-            memcpy(prof[profile].peq[c[2]] + 64 + 4 * c[1], c + 11, 4);
+            memcpy(unit->prof[unit->profile].peq[c[2]] + 4 * c[1], c + 3, 4);
+            memcpy(unit->prof[unit->profile].peq[c[2]] + 32 + 4 * c[1], c + 7, 4);
+            memcpy(unit->prof[unit->profile].peq[c[2]] + 64 + 4 * c[1], c + 11, 4);
         }
         ack();
         break;
@@ -380,17 +417,17 @@ static void command(const unsigned char *c)
         break;
     case 0xE4:      /* power amp */
         if (c[1] == 0 || c[1] == 1)     /* standby on / off: register 0x05, output state */
-            amp[0][5] = amp[1][5] = c[1] ? 0x0F : 0x00;
+            unit->amp[0][5] = unit->amp[1][5] = c[1] ? 0x0F : 0x00;
         if (c[1] == 5)                  /* gain select: register 0x08 */
         {
-            amp[0][8] = c[2];
-            amp[1][8] = c[3];
+            unit->amp[0][8] = c[2];
+            unit->amp[1][8] = c[3];
         }
         if (c[1] == 4 || c[1] == 8)
         {
             r[0] = 215;
-            memcpy(r + 1, amp[0], 16);
-            memcpy(r + 17, amp[1], 16);
+            memcpy(r + 1, unit->amp[0], 16);
+            memcpy(r + 17, unit->amp[1], 16);
             r[33] = 0;
             reply(r, 34);
         }
@@ -398,11 +435,11 @@ static void command(const unsigned char *c)
             ack();
         break;
     case 0xF6:      /* I2C write {dev, map, data} */
-        i2c[c[1]][c[2]] = c[3];
+        unit->i2c[c[1]][c[2]] = c[3];
         ack();
         break;
     case 0xF5:      /* I2C read {dev, map} -> {0xF5, dev, map, data, status} */
-        r[0] = 0xF5; r[1] = c[1]; r[2] = c[2]; r[3] = i2c[c[1]][c[2]]; r[4] = 0;
+        r[0] = 0xF5; r[1] = c[1]; r[2] = c[2]; r[3] = unit->i2c[c[1]][c[2]]; r[4] = 0;
         reply(r, 5);
         break;
     case 18:        /* set value {module BE, index BE, value BE}; the module is kept | 0xC0 */
@@ -423,30 +460,30 @@ static void command(const unsigned char *c)
     case 0xFE:      /* erase a 512-byte page of internal memory */
         a = c[1] | c[2] << 8;
         for (i = 0; i < 512; i++)
-            imem[(a + i) & 0xFFFF] = 0xFF;
+            unit->imem[(a + i) & 0xFFFF] = 0xFF;
         ack();
         break;
     case 0xFC:      /* write internal memory {addr LE16, n, data} */
         a = c[1] | c[2] << 8;
         for (i = 0; i < c[3] && i < 60; i++)
-            imem[(a + i) & 0xFFFF] = c[4 + i];
+            unit->imem[(a + i) & 0xFFFF] = c[4 + i];
         ack();
         break;
     case 0xF8:
-        readBlock(c, imem, 0xFFFF);
+        readBlock(c, unit->imem, 0xFFFF);
         break;
     case 0xF2:      /* erase all external flash */
-        memset(xmem, 0xFF, sizeof xmem);
+        memset(unit->xmem, 0xFF, sizeof unit->xmem);
         ack();
         break;
     case 0xF3:      /* write external flash {addr LE24, n, data} */
         a = c[1] | c[2] << 8 | c[3] << 16;
         for (i = 0; i < c[4] && i < 59; i++)
-            xmem[(a + i) & 0xFFFFFF] = c[5 + i];
+            unit->xmem[(a + i) & 0xFFFFFF] = c[5 + i];
         ack();
         break;
     case 0xF4:
-        readBlock(c, xmem, 0xFFFFFF);
+        readBlock(c, unit->xmem, 0xFFFFFF);
         break;
     default:
         ack();
@@ -456,19 +493,24 @@ static void command(const unsigned char *c)
 
 int EnumerateHidDevices(int vid, int pid)
 {
-    int i;
+    char path[4096];
+    struct stat st;
+    int fd, fresh;
 
     if (vid != 0x239F || pid != 3)
         return 1;
     pthread_mutex_lock(&lock);
-    if (!started)
+    if (unit == NULL)
     {
-        started = 1;
-        for (i = 0; i < 4; i++)
-            defaults(&prof[i]);
-        memset(imem, 0xFF, sizeof imem);
-        memset(xmem, 0xFF, sizeof xmem);
-        amp[0][5] = amp[1][5] = 0x0F;
+        snprintf(path, sizeof path, "%s/.dsp8-unit", getenv("HOME"));
+        fd = open(path, O_RDWR | O_CREAT, 0644);
+        fresh = fstat(fd, &st) != 0 || st.st_size != sizeof *unit;
+        if (fresh)
+            ftruncate(fd, sizeof *unit);
+        unit = mmap(NULL, sizeof *unit, PROT_READ | PROT_WRITE, MAP_SHARED, fd, 0);
+        close(fd);
+        if (fresh)
+            factory();
     }
     connected = 1;
     pthread_mutex_unlock(&lock);
@@ -478,13 +520,27 @@ int EnumerateHidDevices(int vid, int pid)
 int WriteHidData(unsigned char *buf, int size)
 {
     unsigned char c[REP] = { 0 };
+    const char *trace = getenv("HIDDRIVER_TRACE");
+    long long at;
+    unsigned first;
+    FILE *f;
+    int i;
 
     memcpy(c, buf, size < REP ? size : REP);
     pthread_mutex_lock(&lock);
     if (connected)
     {
-        replyAt = now() + 5000000;
+        if (trace != NULL && (f = fopen(trace, "a")) != NULL)
+        {
+            for (i = 0; i < size; i++)
+                fprintf(f, i ? " %02X" : "%02X", buf[i]);
+            fputc('\n', f);
+            fclose(f);
+        }
+        first = tail;
         command(c);
+        for (at = now() + 5000000; first != tail; first++)
+            ready[first % QMAX] = at;
     }
     pthread_mutex_unlock(&lock);
     return size;
