@@ -52,6 +52,7 @@ namespace FensaLix.Tests
                         f.Close();
                 });
             Pump(300);
+            PumpUntil(() => form.tabControl1.Enabled);     // a sync from the unit is done
             return form;
         }
 
@@ -68,6 +69,58 @@ namespace FensaLix.Tests
         {
             box.Text = text;
             Raise(form, handler, box);
+        }
+
+        /// <summary>Sets check boxes and calls their handler, as a click does.</summary>
+        public static void Tick(Form1 form, string handler, bool on, params CheckBox[] boxes)
+        {
+            foreach (CheckBox cb in boxes)
+            {
+                cb.Checked = on;
+                Raise(form, handler, cb);
+            }
+        }
+
+        /// <summary>Clicks the control of this name: its handler is name_Click.</summary>
+        public static void Press(Form1 form, string name)
+        {
+            Raise(form, name + "_Click", Get<Control>(form, name));
+        }
+
+        public static void Menu(Form1 form, string item)
+        {
+            Raise(form, item + "_Click", Get<ToolStripMenuItem>(form, item));
+        }
+
+        public static string Status(Form f)
+        {
+            return Get<ToolStripStatusLabel>(f, "toolStripStatusLabel1").Text;
+        }
+
+        /// <summary>Menu Super user, the password typed, then OK or Cancel.</summary>
+        public static void ServiceMode(Form1 form, string password = "service", string button = "OK")
+        {
+            Answering(() => Menu(form, "superUserToolStripMenuItem"), f =>
+            {
+                ((FormPassword)f).textBoxPassword.Text = password;
+                Click(f, button);
+            });
+        }
+
+        /// <summary>The reports that reached the unit while action ran, each as a line of hex bytes (the unit's trace).</summary>
+        public static string[] Sent(Action action)
+        {
+            string trace = Path.GetTempFileName();
+            Environment.SetEnvironmentVariable("HIDDRIVER_TRACE", trace);
+            try
+            {
+                action();
+                Pump(300);      // each write runs on a task of its own
+            }
+            finally { Environment.SetEnvironmentVariable("HIDDRIVER_TRACE", null); }
+            string[] sent = File.ReadAllLines(trace);
+            File.Delete(trace);
+            return sent;
         }
 
         public static object Call(object o, string name, params object[] args)

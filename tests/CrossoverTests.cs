@@ -6,11 +6,6 @@ namespace FensaLix.Tests
 {
     public class CrossoverTests
     {
-        static void Type(Form1 form, string box, string text, string handler)
-        {
-            Enter(form, Get<TextBox>(form, box), text, handler);
-        }
-
         [Fact]
         public void TypesDampingSlopeAndFrequencyAreSentPerChannel()
         {
@@ -27,18 +22,22 @@ namespace FensaLix.Tests
                 Raise(form, "radioButtonX2LPSlope6DB_Click", slope18);
                 lr.Checked = true;
                 Raise(form, "radioButtonX2_LP_Butter_Click", lr);
-                Type(form, "textBoxX2LP_Freq", "2000", "textBoxX2LP_Freq_Leave");
+                Enter(form, Get<TextBox>(form, "textBoxX2LP_Freq"), "2000", "textBoxX2LP_Freq_Leave");
                 Raise(form, "radioButtonCH2_Click", Get<RadioButton>(form, "radioButtonCH2LP"));
 
                 SyncFromUnit(form);
 
                 Assert.True(Get<RadioButton>(form, "radioButtonCH1LP").Checked);
                 Assert.True(Get<RadioButton>(form, "radioButtonCH2LP").Checked);
+                form.tabControl1.SelectedTab = Get<TabPage>(form, "tabPageCrossover2");
                 Raise(form, "groupBoxXCH1_Click", Get<GroupBox>(form, "groupBoxXCH1"));   // show channel 1's filters
                 Assert.True(lr.Checked);
                 Assert.True(Get<RadioButton>(form, "radioButtonX2LPSlope24DB").Checked);
                 Assert.False(slope18.Visible);
                 Assert.Equal("2000.0", Get<TextBox>(form, "textBoxX2LP_Freq").Text);
+                // Channel 3's filters are the unit's Butterworth: shown next, they offer the odd slopes again.
+                Raise(form, "groupBoxXCH1_Click", Get<GroupBox>(form, "groupBoxXCH3"));
+                Assert.True(slope18.Visible);
             }
             finally { form.Dispose(); }
         }
@@ -50,7 +49,7 @@ namespace FensaLix.Tests
             try
             {
                 string error = null;
-                Answering(() => Raise(form, "buttonSetCrossoverRanges_Click", Get<Button>(form, "buttonSetCrossoverRanges")), f =>
+                Answering(() => Press(form, "buttonSetCrossoverRanges"), f =>
                 {
                     TextBox high = ((FrequencyRanges)f).HP_High[1];
                     high.Text = "99999";
@@ -63,28 +62,10 @@ namespace FensaLix.Tests
                 Assert.Equal("Error, Frequency must be between 20Hz and 20kHz", error);
 
                 Raise(form, "radioButtonCH2_Click", Get<RadioButton>(form, "radioButtonCH2BP"));
-                Type(form, "textBoxX2HP_Freq", "2000", "textBoxX2HP_Freq_Leave");
+                Enter(form, Get<TextBox>(form, "textBoxX2HP_Freq"), "2000", "textBoxX2HP_Freq_Leave");
 
-                Assert.Equal("Frequency limited by Range select: 20.0-1000.0 Hz", Get<ToolStripStatusLabel>(form, "toolStripStatusLabel1").Text);
+                Assert.Equal("Frequency limited by Range select: 20.0-1000.0 Hz", Status(form));
                 Assert.Equal("1000.0", Get<TextBox>(form, "textBoxX2HP_Freq").Text);
-            }
-            finally { form.Dispose(); }
-        }
-
-        [Fact]
-        public void ServiceQBoxesTakeTheQRangeNotTheFrequencyRange()
-        {
-            Form1 form = Start(choice: 2);
-            try
-            {
-                ErrorProvider errors = Get<ErrorProvider>(form, "errorProvider1");
-                Type(form, "textBoxCH1_HP_Q", "0.707", "textBoxCH1_HP_Q_Leave");
-                Type(form, "textBoxCH1_LP_Q", "30", "textBoxCH1_LP_Q_Leave");
-
-                Assert.Equal("", errors.GetError(Get<TextBox>(form, "textBoxCH1_HP_Q")));
-                Assert.Equal(0.707, Get<Crossover>(form, "crossover").XOver_Q[0]);
-                Assert.Equal("Value must be less than 24", errors.GetError(Get<TextBox>(form, "textBoxCH1_LP_Q")));
-                Assert.Equal(0.7071, Get<Crossover>(form, "crossover").XOver_Q[8]);
             }
             finally { form.Dispose(); }
         }

@@ -10,13 +10,10 @@ namespace FensaLix.Tests
     {
         static FormDiagnostics Open(Form1 form)
         {
-            PumpUntil(() => Get<TabControl>(form, "tabControl1").Enabled);   // the sync from the unit is done
-            Call(form, "ShowHidden", true);
-            Raise(form, "diagnosticsToolStripMenuItem_Click", Get<ToolStripMenuItem>(form, "diagnosticsToolStripMenuItem"));
+            ServiceMode(form);
+            Menu(form, "diagnosticsToolStripMenuItem");
             return Application.OpenForms.OfType<FormDiagnostics>().Single();
         }
-
-        static string Status(Form f) => Get<ToolStripStatusLabel>(f, "toolStripStatusLabel1").Text;
 
         [Fact]
         public void DiagnosticsSetsAndGetsValuesAndI2CAndConvertsQFormats()
@@ -39,7 +36,7 @@ namespace FensaLix.Tests
                 Assert.Equal("0xf0d2", d.textBoxMCV.Text);   // the read ORs 0xC0 into the module
                 Assert.Equal("0.50000", d.textBoxDouble.Text);
                 Assert.Equal("GetLong() Success", Status(d));
-                Assert.Equal("GetLong() Success", Get<ToolStripStatusLabel>(form, "toolStripStatusLabel1").Text);
+                Assert.Equal("GetLong() Success", Status(form));
 
                 Get<TextBox>(d, "textBoxDevice").Text = "0x90";
                 Get<TextBox>(d, "textBoxMAP").Text = "0x12";
@@ -57,14 +54,14 @@ namespace FensaLix.Tests
                 Get<Button>(d, "buttonConvertDoubleToHex").PerformClick();
                 Assert.Equal("0xc0000000", Get<TextBox>(d, "textBoxHex").Text);
 
-                int timeouts = Form1.timeout;
-                Get<CheckBox>(d, "checkBox_Board_Reset").Checked = true;
-                Get<CheckBox>(d, "checkBox_Board_Reset").Checked = false;
-                d.buttonGet.PerformClick();
-                Assert.True(PumpUntil(() => d.textBoxValue.Text == "0x40000000"));
-                Assert.Equal(timeouts, Form1.timeout);   // the reset commands were answered
+                string[] sent = Sent(() =>
+                {
+                    Get<CheckBox>(d, "checkBox_Board_Reset").Checked = true;
+                    Get<CheckBox>(d, "checkBox_Board_Reset").Checked = false;
+                });
+                Assert.Equal(new[] { "EE 01", "EE 00" }, sent.Where(s => s.StartsWith("EE")));
 
-                Raise(form, "diagnosticsToolStripMenuItem_Click", Get<ToolStripMenuItem>(form, "diagnosticsToolStripMenuItem"));
+                Menu(form, "diagnosticsToolStripMenuItem");
                 Assert.True(d.IsDisposed);
             }
             finally { form.Dispose(); }

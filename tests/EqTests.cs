@@ -20,15 +20,6 @@ namespace FensaLix.Tests
             return form;
         }
 
-        static void Tick(Form1 form, string handler, bool on, params CheckBox[] boxes)
-        {
-            foreach (CheckBox cb in boxes)
-            {
-                cb.Checked = on;
-                Raise(form, handler, cb);
-            }
-        }
-
         /// <summary>Waits for the response worker to hand its curves to the chart (-123.4 marks it busy).</summary>
         static bool Plotted(Chart cs, int points)
         {
@@ -100,7 +91,7 @@ namespace FensaLix.Tests
                 Raise(form, "buttonUncheckAll_Click", form.buttonUncheckAll);
                 form.vScrollBarPEQ5.Value = 20;
                 Call(form, "vScrollBarPEQ1_Scroll", form.vScrollBarPEQ5, new ScrollEventArgs(ScrollEventType.EndScroll, 20));
-                Assert.Equal("You do not have any channels selected", form.toolStripStatusLabel1.Text);
+                Assert.Equal("You do not have any channels selected", Status(form));
                 Assert.All(Enumerable.Range(0, 8), c => Assert.Equal(0, peq.gain[c, 4]));
             }
             finally { form.Dispose(); }
@@ -131,11 +122,7 @@ namespace FensaLix.Tests
                 Assert.Empty(shown);
 
                 // Phase is a service-mode box.
-                Answering(() => Raise(form, "superUserToolStripMenuItem_Click", form.superUserToolStripMenuItem), f =>
-                {
-                    ((FormPassword)f).textBoxPassword.Text = "service";
-                    Click(f, "OK");
-                });
+                ServiceMode(form);
                 Assert.True(form.checkBoxPlotPhase.Visible);
                 Tick(form, "checkBoxPlotPhase_Click", true, form.checkBoxPlotPhase);
                 Assert.Equal("Gain & Phase response", cs.Text);

@@ -18,30 +18,33 @@ namespace FensaLix.Tests
                 + string.Concat(data.Select(b => b.ToString("X2"))) + (~sum & 0xFF).ToString("X2");
         }
 
-        /// <summary>An S19 file of 28 bytes at 0x2000, different for each seed.</summary>
-        static string S19(string dir, int seed)
+        /// <summary>An S19 file of 28 bytes at 0x2000, different for each seed, then noise random bytes at 0x2020.</summary>
+        static string S19(string dir, int seed, int noise = 0)
         {
             string path = Path.Combine(dir, "fw" + seed + ".S19");
+            Random random = new Random(seed);
             File.WriteAllLines(path, new[] { Rec("S0", 0, Encoding.ASCII.GetBytes("fw test")),
                 Rec("S1", 0x2000, Enumerable.Range(seed, 16).Select(i => (byte)i).ToArray()),
-                Rec("S1", 0x2010, Enumerable.Range(seed + 100, 12).Select(i => (byte)i).ToArray()), "S9030000FC" });
+                Rec("S1", 0x2010, Enumerable.Range(seed + 100, 12).Select(i => (byte)i).ToArray()) }
+                .Concat(Enumerable.Range(0, noise / 16).Select(k => Rec("S1", 0x2020 + 16 * k, Enumerable.Range(0, 16).Select(i => (byte)random.Next(256)).ToArray())))
+                .Concat(new[] { "S9030000FC" }));
             return path;
         }
 
         static BootLoader Open(Form1 form)
         {
-            Call(form, "ShowHidden", true);   // the file box and the local / S-record buttons are service controls
+            ServiceMode(form);   // the file box, the URL box and the local / S-record buttons are service controls
             // The menu item (firmwareUpdateToolStripMenuItem) runs new BootLoader().ShowDialog(); shown
             // modeless here so the test can drive it.
             BootLoader bl = new BootLoader();
             bl.Show();
-            Assert.True(PumpUntil(() => Get<ToolStripStatusLabel>(bl, "toolStripStatusLabel1").Text == "USB connected"));
+            Assert.True(PumpUntil(() => Status(bl) == "USB connected"));
             return bl;
         }
 
         /// <summary>
-        /// Clicks a button, with the file chosen in comboLastfile first. Nothing in the window fills that
-        /// list (saLastOpenFiles stays empty), so the file is added as an item here.
+        /// Clicks a button, with the file chosen in comboLastfile first. The window lists only the file
+        /// its S-record box held when it opened, so other files are added to the list here.
         /// </summary>
         static string Run(BootLoader bl, string button, string file = null)
         {
@@ -89,13 +92,22 @@ namespace FensaLix.Tests
                 Assert.EndsWith("Done", Run(bl, "btnVerify", other));
                 Assert.EndsWith("Error", Run(bl, "btnVerify", s19));
 
-                // Program from a URL (no erase on this path): the first file again.
-                Get<TextBox>(bl, "textBoxSRecFile").Text = s19;
+                // Program from web and verify from web (no erase on these paths), its .gz name taken
+                // relative to the URL box's address. The window decodes into 3 times the .gz's size,
+                // which random data fits.
+                string web = S19(dir, 60, 4096);
+                Get<TextBox>(bl, "textBoxSRecFile").Text = web;
                 Get<Button>(bl, "buttonParseSRecords").PerformClick();
                 Run(bl, "btnErase");
-                Get<TextBox>(bl, "textBoxURL").Text = new Uri(Path.Combine(dir, "fw.gz")).AbsoluteUri;
-                Answering(() => Call(bl, "programFromWeb"), f => Click(f, "OK"));
-                Assert.EndsWith("Done", Run(bl, "btnVerify", s19));
+                Get<TextBox>(bl, "textBoxURL").Text = new Uri(Path.Combine(dir, "DSP8.gz")).AbsoluteUri;
+                Get<TextBox>(bl, "textBoxGZFileName").Text = "fw.gz";
+                var shown = Answering(() => Get<Button>(bl, "buttonDownloadAndProgram").PerformClick(), f => Click(f, "OK"));
+                Assert.DoesNotContain(shown, t => t.StartsWith("Error: Could not contact"));
+                Assert.EndsWith("Done", Run(bl, "btnVerify", web));
+                Label timeout = Get<Label>(bl, "labelTimeout");
+                timeout.Text = "";
+                Assert.Empty(Answering(() => Run(bl, "buttonWebVerify")));
+                Assert.NotEqual("Timed out\n", timeout.Text);     // each line compared equal
             }
             finally { bl.Dispose(); form.Dispose(); Directory.Delete(dir, true); }
         }

@@ -53,14 +53,11 @@ namespace FensaLix.Tests
             Form1 again = null;
             try
             {
+                ServiceMode(form);
                 foreach (var box in new[] { Tuple.Create("textBoxInternalMeterRMS_Hold_Gain", "2"), Tuple.Create("textBoxOutputMeterRMS_Hold_Gain", "3"),
                                             Tuple.Create("textBoxOutputMeterRMSOffset", "4"), Tuple.Create("textBoxInputMeterRMSGain", "abc") })
-                {
-                    TextBox tb = Get<TextBox>(form, box.Item1);
-                    tb.Text = box.Item2;
-                    Raise(form, "textBoxInputMeterOffset_Leave", tb);
-                }
-                Assert.StartsWith("Invalid entry: ", Get<ToolStripStatusLabel>(form, "toolStripStatusLabel1").Text);
+                    Enter(form, Get<TextBox>(form, box.Item1), box.Item2, "textBoxInputMeterOffset_Leave");
+                Assert.StartsWith("Invalid entry: ", Status(form));
 
                 // The internal meter in RMS hold: its window shows the reading times the new gain (2).
                 Meters8 meter = Open<Meters8>(form, "checkBoxInternalMeters", "checkBoxInternalMeters_Click", "InternalMeters");

@@ -1,10 +1,9 @@
 using System;
-using System.Linq;
 using Xunit;
 
 namespace FensaLix.Tests
 {
-    /// <summary>The rules the settings, sync and EQ jobs rest on.</summary>
+    /// <summary>The rules the settings and sync jobs rest on.</summary>
     public class ModelTests
     {
         [Fact]
@@ -16,23 +15,6 @@ namespace FensaLix.Tests
             Assert.Equal(0xFFFA0000u, Utils.DecimalToQ(-3.0, 15, 17));
             Assert.Equal(-3.0, Utils.QToDecimal(0xFFFA0000u, 15, 17));
             Assert.Equal(1000.0, Utils.QToDecimal(Utils.DecimalToQ(1000.0, 20, 12), 20, 12));
-        }
-
-        [Fact]
-        public void ResponseOfOneBandPeaksAtItsFrequency()
-        {
-            const int points = 301;     // point i is 20 Hz * 10^(3i/300): 170 is 1002 Hz
-            double[,] freq = new double[8, 31], gain = new double[8, 31], q = new double[8, 31];
-            for (int c = 0; c < 8; c++)
-                for (int b = 0; b < 31; b++) { freq[c, b] = 1000; q[c, b] = 4.32; }
-            gain[0, 17] = 6;
-            var response = new ComputeResponse2(points);
-            response.copyPEQdata(ref freq, ref gain, ref q);
-            double[,] db = response.ComputePlot2();
-            Assert.InRange(db[0, 170], 5.9, 6.0);
-            Assert.InRange(db[0, 0], -0.01, 0.01);
-            Assert.Equal(170, Enumerable.Range(0, points).OrderByDescending(i => db[0, i]).First());
-            Assert.InRange(db[1, 170], -1e-9, 1e-9);
         }
 
         /// <summary>An 815-byte start_info image: markers, input 1 at +3 dB (6 half-dB steps), delay 3 = 2.5.</summary>

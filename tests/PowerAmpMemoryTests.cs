@@ -1,5 +1,6 @@
 using System.Drawing;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Led.Device;
 using Xunit;
@@ -13,21 +14,9 @@ namespace FensaLix.Tests
         static Form1 StartService()
         {
             Form1 form = Start(choice: 1);
-            PumpUntil(() => Get<TabControl>(form, "tabControl1").Enabled);   // the sync from the unit is done
-            Call(form, "ShowHidden", true);
+            ServiceMode(form);
             return form;
         }
-
-        static void Press(Form1 form, string name) => Raise(form, name + "_Click", Get<Control>(form, name));
-
-        static void StatusPoll(Form1 form, bool on)
-        {
-            Get<CheckBox>(form, "checkBoxEnableStatusTimer").Checked = on;
-            Press(form, "checkBoxEnableStatusTimer");
-            Pump(200);
-        }
-
-        static string Status(Form1 form) => Get<ToolStripStatusLabel>(form, "toolStripStatusLabel1").Text;
 
         /// <summary>Reads the amp registers; returns amp A's value of the register in this row.</summary>
         static string ReadAmpRegister(Form1 form, int row)
@@ -45,7 +34,9 @@ namespace FensaLix.Tests
             Form1 form = StartService();
             try
             {
-                StatusPoll(form, false);   // the status reply would set the speaker lamps too
+                Get<CheckBox>(form, "checkBoxEnableStatusTimer").Checked = false;   // the status reply would set the speaker lamps too
+                Press(form, "checkBoxEnableStatusTimer");
+                Pump(200);
                 Get<CheckBox>(form, "checkBoxPowerAmpStandby").Checked = false;
                 Get<RadioButton>(form, "radioButtonGain26").Checked = true;
                 Get<RadioButton>(form, "radioButtonSwitchFreq1").Checked = true;
@@ -99,42 +90,39 @@ namespace FensaLix.Tests
             Form1 form = StartService();
             try
             {
-                StatusPoll(form, false);   // a status reply pending when a block read starts makes it time out
-                // Internal memory (dataGridView3): 128 bytes go out as three 252 packets.
-                Get<TextBox>(form, "textBoxMemAddress").Text = "0x9800";
-                Get<TextBox>(form, "textBoxMemSize").Text = "128";
-                Get<TextBox>(form, "textBoxPacketSize").Text = "32";
+                // Internal memory (dataGridView3), with the tab's 256 bytes at 0x9800 in packets of 63:
+                // the last packet, of 4 bytes, is read too. A reply still pending when a block read
+                // starts (here the version's) is let go.
                 DataGridView mem = Get<DataGridView>(form, "dataGridView3");
                 Press(form, "buttonGetBlock");
-                Fill(mem, 8, 7);
+                Fill(mem, 16, 7);
                 Press(form, "buttonWriteBlock");
                 Press(form, "buttonClear");
+                Press(form, "buttonGetVersion");
+                Thread.Sleep(50);
                 Press(form, "buttonGetBlock");
-                Assert.Equal("9870", mem[0, 7].Value);
+                Assert.Equal("98F0", mem[0, 15].Value);
                 Assert.Equal("08", mem[1, 0].Value);
-                Assert.Equal("87", mem[16, 7].Value);
+                Assert.Equal("07", mem[16, 15].Value);
                 Press(form, "buttonEraseAll");
-                Assert.True(PumpUntil(() => !USB.bCommandWaiting));   // the last erase answered before the block read
                 Press(form, "buttonGetBlock");
-                Assert.Equal("FF", mem[16, 7].Value);
+                Assert.Equal("FF", mem[16, 15].Value);
 
-                // External flash (dataGridView1): 128 bytes as three 0xF3 packets, read in 63-byte packets.
-                Get<TextBox>(form, "textBoxExFlashAddr").Text = "0x001000";
-                Get<TextBox>(form, "textBoxxFlashSize").Text = "128";
+                // External flash (dataGridView1): the tab's 512 bytes, written as 0xF3 packets and
+                // read in packets of 63, the last of 8 bytes.
                 DataGridView ext = Get<DataGridView>(form, "dataGridView1");
                 Press(form, "buttonReadExFlash");
-                Fill(ext, 8, 3);
-                Press(form, "buttonWrite_Block_Ex");
+                Fill(ext, 32, 3);
                 int timeouts = Form1.timeout;
-                StatusPoll(form, true);
+                Press(form, "buttonWrite_Block_Ex");
                 Pump(2500);
                 Assert.Equal(timeouts, Form1.timeout);   // the status polls after the write still get through
                 Press(form, "buttonDataGrid1Clear");
                 Press(form, "buttonReadExFlash");
                 Assert.Equal("04", ext[1, 0].Value);
-                Assert.Equal("7D", ext[10, 7].Value);
+                Assert.Equal("03", ext[16, 31].Value);
                 Press(form, "buttonEraseFlash");
-                Assert.Equal("FF", ext[10, 7].Value);
+                Assert.Equal("FF", ext[16, 31].Value);
             }
             finally { form.Dispose(); }
         }
@@ -146,10 +134,12 @@ namespace FensaLix.Tests
             try
             {
                 TreeView tree = Get<TreeView>(form, "treeViewProjects");
+                Press(form, "buttonNewProject");
                 Press(form, "buttonGet_Project_Info");
-                Assert.True(PumpUntil(() => tree.Nodes.Count == 2));
+                Assert.True(PumpUntil(() => tree.Nodes.Count == 3));
                 Assert.Equal(new[] { "Initial", "Snapshot 0", "Snapshot 1" }, tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
                 Assert.Equal(new[] { "Initial", "Snapshot 0" }, tree.Nodes[1].Nodes.Cast<TreeNode>().Select(n => n.Text));
+                Assert.Equal(new[] { "Initial" }, tree.Nodes[2].Nodes.Cast<TreeNode>().Select(n => n.Text));
 
                 tree.SelectedNode = tree.Nodes[1].Nodes[1];
                 Raise(form, "treeViewProjects_DoubleClick", tree);
@@ -196,10 +186,7 @@ namespace FensaLix.Tests
             try
             {
                 foreach (var (box, text) in new[] { ("textBoxXFreq", "1000"), ("textBoxXQFactor", "0.7071"), ("textBoxGain", "-6"), ("textBoxXSampleRate", "48000") })
-                {
-                    Get<TextBox>(form, box).Text = text;
-                    Raise(form, box + "_Leave", Get<TextBox>(form, box));
-                }
+                    Enter(form, Get<TextBox>(form, box), text, box + "_Leave");
                 Get<TextBox>(form, "textBoxXOrder").Text = "2";
                 Get<CheckBox>(form, "checkBoxInvert").Checked = true;
                 Press(form, "buttonXGo");
@@ -208,10 +195,8 @@ namespace FensaLix.Tests
                 Assert.Contains("biquad = 0, damping = 1.414214", result);   // Butterworth, order 2
                 Assert.Contains("b_1= 9.914449E-001", result);   // cos(2 pi 1000 / 48000)
 
-                int timeouts = Form1.timeout;
-                Press(form, "buttonTestFilterTransposed");
-                Pump(100);
-                Assert.Equal(timeouts, Form1.timeout);
+                string[] sent = Sent(() => Press(form, "buttonTestFilterTransposed"));
+                Assert.Contains(sent, s => s.StartsWith("D9 44 7A 00 00 "));   // 1000 Hz as a float
             }
             finally { form.Dispose(); }
         }
@@ -222,25 +207,24 @@ namespace FensaLix.Tests
             Form1 form = StartService();
             try
             {
-                string Enter(string box, string text)
+                string Type(string box, string text)
                 {
                     TextBox tb = Get<TextBox>(form, "textBoxCH2_" + box);
-                    tb.Text = text;
-                    Raise(form, "textBoxCH1_" + box + "_Leave", tb);
+                    Enter(form, tb, text, "textBoxCH1_" + box + "_Leave");
                     return Get<ErrorProvider>(form, "errorProvider1").GetError(tb);
                 }
-                Assert.Equal("", Enter("HP_Module", "0xf012"));
-                Assert.Equal("", Enter("LP_Index", "0x0034"));
-                Assert.Equal("", Enter("LP_Freq", "5000"));
-                Assert.Equal("", Enter("HP_Q", "1.5"));
-                Assert.StartsWith("Error: ", Enter("LP_Module", "0xZZ"));
-                Assert.Equal("Value must be less than 8000", Enter("HP_Freq", "9000"));
-                Assert.Equal("Value must be greater than 0.1", Enter("LP_Q", "0.05"));
+                Assert.Equal("", Type("HP_Module", "0xf012"));
+                Assert.Equal("", Type("LP_Index", "0x0034"));
+                Assert.Equal("", Type("LP_Freq", "5000"));
+                Assert.Equal("", Type("HP_Q", "1.5"));
+                Assert.StartsWith("Error: ", Type("LP_Module", "0xZZ"));
+                Assert.Equal("Value must be less than 8000", Type("HP_Freq", "9000"));
+                Assert.Equal("Value must be greater than 0.1", Type("LP_Q", "0.05"));
 
-                int timeouts = Form1.timeout;
-                Press(form, "buttonSendXALL");
-                Pump(100);
-                Assert.Equal(timeouts, Form1.timeout);   // all 16 slots answered
+                string[] sent = Sent(() => Press(form, "buttonSendXALL"));
+                Assert.Equal(16, sent.Count(s => s.StartsWith("D6 01 ")));
+                Assert.Contains("D6 01 01 F0 12 00 33", sent);
+                Assert.Contains(sent, s => s.StartsWith("D6 01 09 ") && s.EndsWith(" 00 34"));
 
                 Press(form, "buttonXSetToSane");
                 Assert.Equal("0xf000", Get<TextBox>(form, "textBoxCH2_HP_Module").Text);

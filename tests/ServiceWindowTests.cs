@@ -9,21 +9,6 @@ namespace FensaLix.Tests
 {
     public class ServiceWindowTests
     {
-        static void Menu(Form1 form, string item)
-        {
-            Raise(form, item + "_Click", Get<ToolStripMenuItem>(form, item));
-        }
-
-        // Menu Super user, the password typed, then OK or Cancel.
-        static void SuperUser(Form1 form, string password, string button)
-        {
-            Answering(() => Menu(form, "superUserToolStripMenuItem"), f =>
-            {
-                ((FormPassword)f).textBoxPassword.Text = password;
-                Click(f, button);
-            });
-        }
-
         [Fact]
         public void ServiceModeOpensOnlyWithTheRightPassword()
         {
@@ -32,12 +17,12 @@ namespace FensaLix.Tests
             {
                 TabControl tabs = form.tabControl1;
                 TabPage service = Get<TabPage>(form, "tabPageMeterConfig");
-                SuperUser(form, "servic", "OK");
-                SuperUser(form, "service", "Cancel");
+                ServiceMode(form, "servic");
+                ServiceMode(form, "service", "Cancel");
                 Assert.False(tabs.TabPages.Contains(service));
                 Assert.False(Get<ToolStripMenuItem>(form, "messagesToolStripMenuItem").Available);
 
-                SuperUser(form, "service", "OK");
+                ServiceMode(form);
                 Assert.True(tabs.TabPages.Contains(service));
                 Assert.True(Get<ToolStripMenuItem>(form, "messagesToolStripMenuItem").Available);
             }
@@ -50,6 +35,7 @@ namespace FensaLix.Tests
             Form1 form = Start(choice: 1);
             try
             {
+                ServiceMode(form);
                 Menu(form, "messagesToolStripMenuItem");
                 RichTextBox log = Get<Messages>(form, "fMessages").richTextBoxMessages;
                 CheckBox usbMessages = Get<CheckBox>(form, "checkBoxUSB_Messages");
@@ -58,7 +44,7 @@ namespace FensaLix.Tests
                 usbMessages.Checked = false;
 
                 TreeView tree = Get<TreeView>(form, "treeViewProjects");
-                Raise(form, "buttonGet_Project_Info_Click", Get<Button>(form, "buttonGet_Project_Info"));
+                Press(form, "buttonGet_Project_Info");
                 Assert.True(PumpUntil(() => tree.Nodes.Count == 2));
                 tree.SelectedNode = tree.Nodes[1];
                 Call(form, "treeViewProjects_MouseClick", tree, new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0));

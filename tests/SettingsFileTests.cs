@@ -13,10 +13,10 @@ namespace FensaLix.Tests
     {
         static readonly string Dir = Path.Combine(Path.GetTempPath(), "fensalix-settings-" + Guid.NewGuid().ToString("N"));
 
-        /// <summary>Runs a File menu handler, typing path into its file dialog; sync dialogs are answered "send".</summary>
-        static System.Collections.Generic.List<string> Menu(Form1 form, string handler, string path)
+        /// <summary>Runs a File menu item, typing path into its file dialog; sync dialogs are answered "send".</summary>
+        static System.Collections.Generic.List<string> FileMenu(Form1 form, string item, string path)
         {
-            return Answering(() => Raise(form, handler, form), f =>
+            return Answering(() => Menu(form, item), f =>
             {
                 if (f is DialogSync)
                 {
@@ -60,18 +60,19 @@ namespace FensaLix.Tests
             try
             {
                 for (int p = 0; p < 4; p++) SetProfile(form, p, p + 1);
-                Menu(form, "saveSettingsToolStripMenuItem_Click", path);
+                FileMenu(form, "saveSettingsToolStripMenuItem", path);
                 Assert.Equal(path, Properties.Settings.Default.LastFile);
                 for (int p = 0; p < 4; p++) SetProfile(form, p, 0);
 
-                Menu(form, "openSettingsToolStripMenuItem_Click", path);
+                Get<RadioButton>(form, "radioButtonP4").PerformClick();     // the file opens onto profile 4
+                FileMenu(form, "openSettingsToolStripMenuItem", path);
                 for (int p = 0; p < 4; p++)
                     Assert.Equal(Enumerable.Repeat(p + 1.0, 5), ReadProfile(form, p));
                 Assert.Equal("DSP-8  File: " + path, form.Text);
-                Assert.Equal("0.50", Get<TextBox[]>(form, "textBoxCodecIn")[0].Text);
-                Assert.Equal("-10.00", Get<TextBox>(form, "textBoxMixIN1OUT2").Text);
-                Assert.Equal("1.00", Get<TextBox[]>(form, "textDelay")[2].Text);
-                Assert.Equal(-4, Get<VScrollBar[]>(form, "PEQScrollbar")[17].Value);
+                Assert.Equal("2.00", Get<TextBox[]>(form, "textBoxCodecIn")[0].Text);
+                Assert.Equal("-40.00", Get<TextBox>(form, "textBoxMixIN1OUT2").Text);
+                Assert.Equal("4.00", Get<TextBox[]>(form, "textDelay")[2].Text);
+                Assert.Equal(-16, Get<VScrollBar[]>(form, "PEQScrollbar")[17].Value);
 
                 again = Start(restart: true);
                 Assert.Equal("DSP-8  File: " + path, again.Text);
@@ -89,17 +90,15 @@ namespace FensaLix.Tests
             string last = Properties.Settings.Default.LastFile;
             try
             {
-                Menu(form, "saveSettingsToolStripMenuItem_Click", good);
+                FileMenu(form, "saveSettingsToolStripMenuItem", good);
                 // Profile 0's Delay renamed to System.IO.FileInfo, from mscorlib.
                 string foreign = "http://schemas.microsoft.com/clr/nsassem/System.IO/" + Uri.EscapeDataString(typeof(FileInfo).Assembly.FullName);
                 File.WriteAllText(bad, new Regex("<a1:Delay (id=\"ref-1\") xmlns:a1=\"[^\"]*\">(.*?)</a1:Delay>", RegexOptions.Singleline)
                     .Replace(File.ReadAllText(good), "<a1:FileInfo $1 xmlns:a1=\"" + foreign + "\">$2</a1:FileInfo>", 1));
-                TextBox box = Get<TextBox>(form, "textBoxMixIN1OUT2");
-                box.Text = "-20";
-                Raise(form, "textBoxMixIN1OUT1_Leave", box);
+                Enter(form, Get<TextBox>(form, "textBoxMixIN1OUT2"), "-20", "textBoxMixIN1OUT1_Leave");
                 string title = form.Text;
 
-                var seen = Menu(form, "openSettingsToolStripMenuItem_Click", bad);
+                var seen = FileMenu(form, "openSettingsToolStripMenuItem", bad);
                 Assert.Contains(": Unexpected type in settings file: System.IO.FileInfo", seen);
                 Assert.Equal(title, form.Text);
                 Assert.Equal(-20.0, Get<Mixer>(form, "mixer").levels[0, 1]);

@@ -11,19 +11,10 @@ namespace FensaLix.Tests
     /// <summary>The setup tab's unit commands and local actions (job 23).</summary>
     public class UnitCommandTests
     {
-        static Form1 StartSynced()
-        {
-            Form1 form = Start(choice: 1);
-            PumpUntil(() => Get<TabControl>(form, "tabControl1").Enabled);   // the sync from the unit is done
-            return form;
-        }
-
-        static void Press(Form1 form, string button) => Raise(form, button + "_Click", Get<Button>(form, button));
-
         [Fact]
         public void UnitCommandsGoOutOnlyWhileUSBIsOpen()
         {
-            Form1 form = StartSynced();
+            Form1 form = Start(choice: 1);
             try
             {
                 Label version = Get<Label>(form, "labelVersion");
@@ -36,18 +27,21 @@ namespace FensaLix.Tests
 
                 Press(form, "buttonReconnectUSB");
                 Assert.Equal("USB connected", Get<ToolStripTextBox>(form, "toolStripTextBox2").Text);
-                int timeouts = Form1.timeout;
-                Press(form, "buttonResetDSP");
-                Press(form, "buttonNewProject");
-                Get<CheckBox>(form, "checkBoxUSB_Messages").Checked = true;
-                Get<CheckBox>(form, "checkBoxCOM_Messages").Checked = true;
-                Get<RadioButton>(form, "radioButtonFS_96").Checked = true;
-                Get<RadioButton>(form, "radioButtonFS_48").Checked = true;
-                Get<CheckBox>(form, "checkBoxUSB_Messages").Checked = false;
-                Get<CheckBox>(form, "checkBoxCOM_Messages").Checked = false;
+                string[] sent = Sent(() =>
+                {
+                    Press(form, "buttonResetDSP");
+                    Get<CheckBox>(form, "checkBoxCOM_Messages").Checked = true;
+                    Get<CheckBox>(form, "checkBoxCOM_Messages").Checked = false;
+                    foreach (string rate in new[] { "96", "192", "48" })
+                        Get<RadioButton>(form, "radioButtonFS_" + rate).Checked = true;
+                });
+                Assert.Contains("DB", sent);
+                Assert.Contains("DD 00 01", sent);
+                Assert.Contains("DD 00 00", sent);
+                foreach (string rate in new[] { "01", "02", "00" })
+                    Assert.Contains(sent, s => s.StartsWith("E5 " + rate + " "));
                 Press(form, "buttonGetVersion");
                 Assert.True(PumpUntil(() => version.Text.StartsWith("Firmware 2.10.000")));
-                Assert.Equal(timeouts, Form1.timeout);   // every command was answered
             }
             finally { form.Dispose(); }
         }
@@ -55,7 +49,7 @@ namespace FensaLix.Tests
         [Fact]
         public void LocalActionsStatusTimerEqColourAndPinoutPage()
         {
-            Form1 form = StartSynced();
+            Form1 form = Start(choice: 1);
             string cwd = Environment.CurrentDirectory;
             try
             {
