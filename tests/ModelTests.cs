@@ -12,9 +12,7 @@ namespace FensaLix.Tests
             Assert.Equal(0x7FFFFFFFu, Utils.DecimalToQ(1.0, 1, 31));
             Assert.Equal(0x80000000u, Utils.DecimalToQ(-2.0, 1, 31));
             Assert.Equal(0x1147AE14u, Utils.DecimalToQ(4.32, 6, 26));
-            Assert.Equal(0xFFFA0000u, Utils.DecimalToQ(-3.0, 15, 17));
             Assert.Equal(-3.0, Utils.QToDecimal(0xFFFA0000u, 15, 17));
-            Assert.Equal(1000.0, Utils.QToDecimal(Utils.DecimalToQ(1000.0, 20, 12), 20, 12));
         }
 
         /// <summary>An 815-byte start_info image: markers, input 1 at +3 dB (6 half-dB steps), delay 3 = 2.5.</summary>

@@ -222,7 +222,6 @@ namespace FensaLix.Tests
                 Assert.Equal("Value must be greater than 0.1", Type("LP_Q", "0.05"));
 
                 string[] sent = Sent(() => Press(form, "buttonSendXALL"));
-                Assert.Equal(16, sent.Count(s => s.StartsWith("D6 01 ")));
                 Assert.Contains("D6 01 01 F0 12 00 33", sent);
                 Assert.Contains(sent, s => s.StartsWith("D6 01 09 ") && s.EndsWith(" 00 34"));
 

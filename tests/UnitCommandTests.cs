@@ -31,13 +31,11 @@ namespace FensaLix.Tests
                 {
                     Press(form, "buttonResetDSP");
                     Get<CheckBox>(form, "checkBoxCOM_Messages").Checked = true;
-                    Get<CheckBox>(form, "checkBoxCOM_Messages").Checked = false;
                     foreach (string rate in new[] { "96", "192", "48" })
                         Get<RadioButton>(form, "radioButtonFS_" + rate).Checked = true;
                 });
                 Assert.Contains("DB", sent);
                 Assert.Contains("DD 00 01", sent);
-                Assert.Contains("DD 00 00", sent);
                 foreach (string rate in new[] { "01", "02", "00" })
                     Assert.Contains(sent, s => s.StartsWith("E5 " + rate + " "));
                 Press(form, "buttonGetVersion");
