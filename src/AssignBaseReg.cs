@@ -123,9 +123,10 @@ namespace FensaLix
       {
         // Remove(0, 2) drops the first two characters, expected to be the 0x prefix that HexNumber
         // rejects. Shorter text throws; the message is shown and the dialog stays open.
-        this.retval1 = uint.Parse(this.textBoxVal1.Text.Remove(0, 2), NumberStyles.HexNumber);
-        // If this parse fails, retval1 has already been updated.
+        uint val1 = uint.Parse(this.textBoxVal1.Text.Remove(0, 2), NumberStyles.HexNumber);
+        // Both are kept only when both parse, so a failure leaves the pair as it was.
         this.retval2 = uint.Parse(this.textBoxVal2.Text.Remove(0, 2), NumberStyles.HexNumber);
+        this.retval1 = val1;
         this.Close();
       }
       catch (Exception error)

@@ -63,9 +63,8 @@ namespace FensaLix
             this.XCursor.SelectionColor = System.Drawing.Color.Yellow;
 
             this.chart1.ChartAreas["ChartArea_1"].CursorX.AxisType = AxisType.Primary;
-            // The Y cursor is tied to the secondary axis while the readout converts pixels with
-            // the primary one.
-            this.chart1.ChartAreas["ChartArea_1"].CursorY.AxisType = AxisType.Secondary;
+            // The Y cursor is tied to the gain axis, the one the readout converts pixels with.
+            this.chart1.ChartAreas["ChartArea_1"].CursorY.AxisType = AxisType.Primary;
             this.chart1.ChartAreas["ChartArea_1"].CursorX.IsUserEnabled = false;
             this.chart1.ChartAreas["ChartArea_1"].CursorY.IsUserEnabled = true;
 
@@ -220,8 +219,8 @@ namespace FensaLix
                     // raised back to hertz.
                     xValue = Math.Pow(10.0, xValue); 
                     // Inverts xval[i] = 20 * 10^(i*div); for example 2000 Hz with div 0.01 gives i
-                    // = 200. Truncation picks the lower neighbour.
-                    i = (int)(Math.Log10(xValue / 20.0) / div);
+                    // = 200. Rounding picks the nearest point.
+                    i = (int)Math.Round(Math.Log10(xValue / 20.0) / div);
                     // Clamped because the axis may show frequencies beyond the computed range when
                     // zoomed.
                     i = Math.Min(i, datapoints-1);

@@ -71,9 +71,9 @@ namespace FensaLix
                 }
                 for (i = 0; i != plotPoints; i++)
                 {
-                    // Tests the stored result array instead of the computed gain; any other value
-                    // is turned into dB as 20 times log10 of the magnitude.
-                    if (gain[channel, i] == Complex.One) gain[channel, i] = 0.0;
+                    // A computed gain of exactly 1 is 0 dB; any other value is turned into dB as
+                    // 20 times log10 of the magnitude.
+                    if (pr.gains[i] == Complex.One) gain[channel, i] = 0.0;
                     else gain[channel, i] = 20 * (Math.Log10(Complex.Abs(pr.gains[i])));
                 }
             }

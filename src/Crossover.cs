@@ -345,9 +345,8 @@ namespace FensaLix
             b = Utils.Uint16ToByteArray((ushort)Freq.uiFreq);
             Array.Copy(b, 0, X_Out, 19, 2);
             
-            // Written after the sample rate, so this byte replaces byte 14 of the sample-rate
-            // field.
-            X_Out[14] = (byte)((bypass == true) ? 1 : 0);
+            // The bypass flag goes in the byte after the index.
+            X_Out[21] = (byte)((bypass == true) ? 1 : 0);
 
 
             USB.WriteHidData1(X_Out, 250);

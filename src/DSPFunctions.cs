@@ -30,9 +30,7 @@ namespace FensaLix
 
             // Module and index are sent as 16-bit big-endian, so only their low 16 bits reach the
             // board; 150 is passed where the write overloads pass 100.
-            USB.WriteHidData1(new byte[] { command, (byte)(module>>8), (byte)module , (byte)(index >> 8) , (byte)index } , 150);
-
-            return true;
+            return USB.WriteHidData1(new byte[] { command, (byte)(module>>8), (byte)module , (byte)(index >> 8) , (byte)index } , 150) > 0;
 
         }
 

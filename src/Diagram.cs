@@ -86,13 +86,13 @@ namespace FensaLix
 		}
 
 		/// <summary>
-		/// Every case except the default sets a highlight colour and never clears an earlier one;
-		/// only the default case clears them, and it leaves both the image and the selection as
-		/// they were.
+		/// A new area first clears the earlier one through the default case, which drops every
+		/// highlight and the image and leaves the selection at 99.
 		/// </summary>
 		private void select(int image)
 		{
-			
+			if (image != 99 && image != selection)
+				select(99);
 			switch (image)
 			{
 				case 0:
@@ -159,6 +159,8 @@ namespace FensaLix
 					labelMeter2.BackColor = Color.Transparent;
 					labelMeter3.BackColor = Color.Transparent;
 					labelMeter4.BackColor = Color.Transparent;
+					pictureBox1.Image = null;
+					selection = 99;
 					break;
 			}
 		}
@@ -217,7 +219,7 @@ namespace FensaLix
 				select(10);
 			}
 			else
-				selection = 99;
+				select(99);
 		}
 
 		private bool CheckRect(Point p, Rectangle r)
@@ -234,6 +236,12 @@ namespace FensaLix
 				components.Dispose();
 			}
 			base.Dispose(disposing);
+			// The bitmaps go after the picture box that shows them, which frees their files.
+			if (disposing)
+			{
+				foreach (Image im in new Image[] { imageDAC, imageMixer, imageEQ, imageCrossover, imageDelay, imageTrim, imageClassD, imageMeter1, imageMeter2, imageMeter3, imageMeter4 })
+					im.Dispose();
+			}
 		}
 
 		private void InitializeComponent()

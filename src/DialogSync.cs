@@ -23,7 +23,9 @@ namespace FensaLix
                     radioButtonSyncToDSP8.Checked = true;
                     break;
                 case 1:
-                    radioButtonRetrieve.Checked = true;
+                    // With retrieving hidden, the designer default, sending, stays checked.
+                    if (bShowSyncFromRemote) radioButtonRetrieve.Checked = true;
+                    else retVal = 0;
                     break;
                 case 2:
                     radioButtonOffline.Checked = true;

@@ -17,19 +17,26 @@ namespace FensaLix
 
         private void buttonGet_Click(object sender, EventArgs e)
 		{
-			textBoxValue.Text = "----";
-			// Update repaints at once, so "----" shows during the blocking read instead of the old
-			// value.
-			textBoxValue.Update();
+			try
+			{
+				textBoxValue.Text = "----";
+				// Update repaints at once, so "----" shows during the blocking read instead of the old
+				// value.
+				textBoxValue.Update();
 
-			uint ID = uint.Parse(Utils.RemoveHex(textBoxMCVModule.Text), System.Globalization.NumberStyles.HexNumber);
-			// Only the read path ORs 0xC0 into the module ID, and Set sends it unchanged. The
-			// default 0xf000 is read as 0xf0c0.
-			ID |= 0xC0;
+				uint ID = uint.Parse(Utils.RemoveHex(textBoxMCVModule.Text), System.Globalization.NumberStyles.HexNumber);
+				// Only the read path ORs 0xC0 into the module ID, and Set sends it unchanged. The
+				// default 0xf000 is read as 0xf0c0.
+				ID |= 0xC0;
 
-			uint Index = uint.Parse(Utils.RemoveHex(textBoxMCVIndex.Text), System.Globalization.NumberStyles.HexNumber);
+				uint Index = uint.Parse(Utils.RemoveHex(textBoxMCVIndex.Text), System.Globalization.NumberStyles.HexNumber);
 
-			DSPFunctions.GetLong(19, ID, Index);
+				DSPFunctions.GetLong(19, ID, Index);
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message);
+			}
 		}
 
 		private void buttonPut_Click(object sender, EventArgs e)
@@ -101,59 +108,80 @@ namespace FensaLix
 
 		private void buttonI2CSet_Click(object sender, EventArgs e)
 		{
-            byte device = byte.Parse(Utils.RemoveHex(textBoxDevice.Text), System.Globalization.NumberStyles.HexNumber);
-            byte map = byte.Parse(Utils.RemoveHex(textBoxMAP.Text), System.Globalization.NumberStyles.HexNumber);
-            byte data = byte.Parse(Utils.RemoveHex(textBoxDataI2C_Set.Text), System.Globalization.NumberStyles.HexNumber);
-			bool fail = Utils.WriteI2C(device, map, data);
+			try
+			{
+                byte device = byte.Parse(Utils.RemoveHex(textBoxDevice.Text), System.Globalization.NumberStyles.HexNumber);
+                byte map = byte.Parse(Utils.RemoveHex(textBoxMAP.Text), System.Globalization.NumberStyles.HexNumber);
+                byte data = byte.Parse(Utils.RemoveHex(textBoxDataI2C_Set.Text), System.Globalization.NumberStyles.HexNumber);
+				bool fail = Utils.WriteI2C(device, map, data);
 
-            // A true result from WriteI2C is treated as success.
-            if (fail == false)
-            {
-                toolStripStatusLabel1.Text = "WriteI2C() failed";
-                toolStripStatusLabel1.ForeColor = System.Drawing.Color.Red;
-                toolStripStatusLabel2.Text = "WriteI2C() failed";
-                toolStripStatusLabel2.ForeColor = System.Drawing.Color.Red;
-            }
-            else
-            {
-                toolStripStatusLabel1.Text = "WriteI2C() success";
-                toolStripStatusLabel1.ForeColor = System.Drawing.Color.Green;
-                toolStripStatusLabel2.Text = "WriteI2C() success";
-                toolStripStatusLabel2.ForeColor = System.Drawing.Color.Green;
-            }
+                // A true result from WriteI2C is treated as success.
+                if (fail == false)
+                {
+                    toolStripStatusLabel1.Text = "WriteI2C() failed";
+                    toolStripStatusLabel1.ForeColor = System.Drawing.Color.Red;
+                    toolStripStatusLabel2.Text = "WriteI2C() failed";
+                    toolStripStatusLabel2.ForeColor = System.Drawing.Color.Red;
+                }
+                else
+                {
+                    toolStripStatusLabel1.Text = "WriteI2C() success";
+                    toolStripStatusLabel1.ForeColor = System.Drawing.Color.Green;
+                    toolStripStatusLabel2.Text = "WriteI2C() success";
+                    toolStripStatusLabel2.ForeColor = System.Drawing.Color.Green;
+                }
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message);
+			}
         }
 
 		private void buttonI2C_Get_Click(object sender, EventArgs e)
 		{
-            byte dataRead = 0;
+			try
+			{
+                byte dataRead = 0;
 
-			textBoxDataGet.Text = "--";
+				textBoxDataGet.Text = "--";
 
-            byte device = byte.Parse(Utils.RemoveHex(textBoxDevice.Text), System.Globalization.NumberStyles.HexNumber);
-            byte map = byte.Parse(Utils.RemoveHex(textBoxMAP.Text), System.Globalization.NumberStyles.HexNumber);
+                byte device = byte.Parse(Utils.RemoveHex(textBoxDevice.Text), System.Globalization.NumberStyles.HexNumber);
+                byte map = byte.Parse(Utils.RemoveHex(textBoxMAP.Text), System.Globalization.NumberStyles.HexNumber);
 
-            bool fail = Utils.ReadI2C(device, map, ref dataRead);
+                bool fail = Utils.ReadI2C(device, map, ref dataRead);
 
-            if (fail == false)
-            {
-                toolStripStatusLabel1.Text = "ReadI2C() failed";
-                toolStripStatusLabel1.ForeColor = System.Drawing.Color.Red;
-            }
-            else
-            {
-                toolStripStatusLabel1.Text = "ReadI2C() success";
-                toolStripStatusLabel1.ForeColor = System.Drawing.Color.Green;
-            }
+                if (fail == false)
+                {
+                    toolStripStatusLabel1.Text = "ReadI2C() failed";
+                    toolStripStatusLabel1.ForeColor = System.Drawing.Color.Red;
+                }
+                else
+                {
+                    toolStripStatusLabel1.Text = "ReadI2C() success";
+                    toolStripStatusLabel1.ForeColor = System.Drawing.Color.Green;
+                }
 
-            // This is shown whatever the outcome, and dataRead starts at 0.
-            textBoxDataGet.Text = "0x" + dataRead.ToString("x2");
+                // This is shown whatever the outcome, and dataRead starts at 0.
+                textBoxDataGet.Text = "0x" + dataRead.ToString("x2");
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message);
+			}
 		}
 
 		private void button1_Click(object sender, EventArgs e)
 		{
-			byte map = byte.Parse(Utils.RemoveHex(textBoxMAP.Text), System.Globalization.NumberStyles.HexNumber);
+			try
+			{
+				byte map = byte.Parse(Utils.RemoveHex(textBoxMAP.Text), System.Globalization.NumberStyles.HexNumber);
 
-			textBoxMAP.Text = "0x" + (map + 1).ToString("x2");
+				textBoxMAP.Text = "0x" + ((byte)(map + 1)).ToString("x2");
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message);
+			}
 		}
 
 		private void checkBox_Board_Reset_CheckedChanged(object sender, EventArgs e)

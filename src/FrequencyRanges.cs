@@ -792,7 +792,7 @@ namespace FensaLix
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.CancelButton = this.buttonCancel;
+            this.CancelButton = this.button2;
             this.ClientSize = new System.Drawing.Size(368, 294);
             this.Controls.Add(this.button2);
             this.Controls.Add(this.buttonCancel);

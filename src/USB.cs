@@ -125,12 +125,13 @@ namespace FensaLix
 
             {
                 int result = 0;
+                // Set before the send so the next write waits for this command's reply, even when
+                // that reply is read before this task goes on.
+                bCommandWaiting = true;
                 fixed (byte* p = data)
                 {
                     result = WriteHidData(p, data.Length);
                 }
-                // Set after the send so the next write waits for this command's reply.
-                bCommandWaiting = true;
                 return result;
             }
         }

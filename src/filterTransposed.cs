@@ -292,7 +292,7 @@ namespace FensaLix
                 const double pi = 3.141592653589793;
                 // Example for order 4: section 0 gives 2·sin(3π/8) ≈ 1.848 and section 1 gives
                 // 2·sin(π/8) ≈ 0.765.
-                damping = 2.0f * (float)Math.Sin(pi * (2 * (order / 2f - 1 - i) + 1) / (2f * order));
+                damping = 2.0f * (float)Math.Sin(pi * (2 * (order / 2 - 1 - i) + 1) / (2f * order));
                 break;
             }
             result += "biquad = " + i.ToString() + ", damping = " + damping.ToString() + '\n';

@@ -52,6 +52,15 @@ namespace FensaLix.Tests
                 Answering(() => Press(form, "buttonSetCrossoverRanges"), f =>
                 {
                     TextBox high = ((FrequencyRanges)f).HP_High[1];
+                    high.Text = "500";
+                    Call(f, "textBoxHP_HIGH1_Leave", high, System.EventArgs.Empty);
+                    Call(f, "ProcessDialogKey", Keys.Escape);
+                });
+                Assert.Equal(20000.0, Get<Crossover>(form, "crossover").HP_High[1]);   // Escape cancels the edits
+
+                Answering(() => Press(form, "buttonSetCrossoverRanges"), f =>
+                {
+                    TextBox high = ((FrequencyRanges)f).HP_High[1];
                     high.Text = "99999";
                     Call(f, "textBoxHP_HIGH1_Leave", high, System.EventArgs.Empty);
                     error = Get<ErrorProvider>(f, "errorProvider1").GetError(high);

@@ -46,6 +46,9 @@ namespace FensaLix.Tests
                 Get<Button>(d, "buttonI2C_Get").PerformClick();
                 Assert.Equal("0x5a", Get<TextBox>(d, "textBoxDataGet").Text);
                 Assert.Equal("ReadI2C() success", Status(d));
+                Get<TextBox>(d, "textBoxMAP").Text = "0xff";
+                Get<Button>(d, "button1").PerformClick();   // ++ wraps to the first register
+                Assert.Equal("0x00", Get<TextBox>(d, "textBoxMAP").Text);
 
                 Get<TextBox>(d, "textBoxHex").Text = "0x20000000";
                 Get<Button>(d, "buttonConvertHexToDouble").PerformClick();
@@ -81,6 +84,11 @@ namespace FensaLix.Tests
                 d.textBoxValue.Text = "twelve";
                 seen = Answering(() => Get<Button>(d, "buttonSet").PerformClick());
                 Assert.Contains("Input string was not in a correct format.", seen.Single());
+
+                d.textBoxMCVModule.Text = "";
+                Get<TextBox>(d, "textBoxMAP").Text = "0xZZ";
+                foreach (string b in new[] { "buttonGet", "buttonI2CSet", "buttonI2C_Get", "button1" })
+                    Assert.Contains("Input string was not in a correct format.", Answering(() => Get<Button>(d, b).PerformClick()).Single());
                 d.Close();
             }
             finally { form.Dispose(); }

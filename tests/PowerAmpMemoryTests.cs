@@ -194,9 +194,15 @@ namespace FensaLix.Tests
                 Assert.Contains("k= -0.501", result);
                 Assert.Contains("biquad = 0, damping = 1.414214", result);   // Butterworth, order 2
                 Assert.Contains("b_1= 9.914449E-001", result);   // cos(2 pi 1000 / 48000)
+                Get<TextBox>(form, "textBoxXOrder").Text = "3";
+                Press(form, "buttonXGo");
+                Assert.Contains("biquad = 0, damping = 1\n", Get<RichTextBox>(form, "richTextBoxResult").Text);   // order 3: 2 sin(pi/6)
 
+                Get<CheckBox>(form, "checkBoxBypass").Checked = true;
                 string[] sent = Sent(() => Press(form, "buttonTestFilterTransposed"));
-                Assert.Contains(sent, s => s.StartsWith("D9 44 7A 00 00 "));   // 1000 Hz as a float
+                string d9 = sent.Single(s => s.StartsWith("D9 44 7A 00 00 "));   // 1000 Hz as a float
+                Assert.Equal("00 00 BB 80", d9.Substring(13 * 3, 11));   // 48000 whole, and the bypass flag after the index
+                Assert.Equal("01", d9.Substring(21 * 3, 2));
             }
             finally { form.Dispose(); }
         }

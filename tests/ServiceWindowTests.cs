@@ -98,16 +98,22 @@ namespace FensaLix.Tests
                 Menu(form, "signalFlowDiagramToolStripMenuItem");
                 diagram = Application.OpenForms.OfType<Diagram>().Single();
                 PictureBox picture = Get<PictureBox>(diagram, "pictureBox1");
+                Action<int, int> move = (x, y) => Call(diagram, "pictureBox1_MouseMove", picture, new MouseEventArgs(MouseButtons.None, 0, x, y, 0));
                 Action<int, int> click = (x, y) =>
                 {
-                    Call(diagram, "pictureBox1_MouseMove", picture, new MouseEventArgs(MouseButtons.None, 0, x, y, 0));
+                    move(x, y);
                     Call(diagram, "pictureBox1_Click", picture, EventArgs.Empty);
                 };
 
-                click(200, 70);     // the crossover block
+                move(100, 70);      // the mixer block, then the crossover block: only the last is lit
+                click(200, 70);
                 Assert.Same(Get<TabPage>(form, "tabPageCrossover2"), form.tabControl1.SelectedTab);
-                click(300, 180);    // between the blocks: nothing
+                Assert.Equal(System.Drawing.Color.Transparent, Get<Label>(diagram, "labelMixer").BackColor);
+                Assert.NotEqual(System.Drawing.Color.Transparent, Get<Label>(diagram, "labelXO").BackColor);
+                click(300, 180);    // between the blocks: nothing, and nothing lit
                 Assert.Same(Get<TabPage>(form, "tabPageCrossover2"), form.tabControl1.SelectedTab);
+                Assert.Equal(System.Drawing.Color.Transparent, Get<Label>(diagram, "labelXO").BackColor);
+                Assert.Null(picture.Image);
                 click(160, 170);    // the mixer meter
                 Assert.True(Get<CheckBox>(form, "checkBoxInternalMeters").Checked);
                 Assert.True(Get<Meters8>(form, "InternalMeters").Visible);
