@@ -751,6 +751,8 @@ namespace FensaLix
             USB.bCommandWaiting = false;
 
             int rowCnt = size / 16;
+            if (rowCnt < 1)
+                rowCnt = 1;
             dataGridView3.Rows.Add(rowCnt);
             int temp = address;
 
@@ -985,20 +987,28 @@ namespace FensaLix
         {
             int size;
             int packetSize;
-
-            packetSize = int.Parse(textBoxPacketSize.Text);
-
-            buttonGetBlock.Enabled = false;
-            buttonGetBlock.Update();
-
             string hexValue;
             int addr;
 
-            hexValue = textBoxMemAddress.Text.Remove(0, 2);
-            addr = int.Parse(hexValue,
-              System.Globalization.NumberStyles.HexNumber);
+            try
+            {
+                packetSize = int.Parse(textBoxPacketSize.Text);
 
-            size = int.Parse(textBoxMemSize.Text);
+                buttonGetBlock.Enabled = false;
+                buttonGetBlock.Update();
+
+                hexValue = textBoxMemAddress.Text.Remove(0, 2);
+                addr = int.Parse(hexValue,
+                  System.Globalization.NumberStyles.HexNumber);
+
+                size = int.Parse(textBoxMemSize.Text);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, " Input format is hex: 0x");
+                buttonGetBlock.Enabled = true;
+                return;
+            }
             GetBlock(addr, size, int.Parse(textBoxPacketSize.Text));
             buttonGetBlock.Enabled = true;
         }

@@ -18,8 +18,16 @@ namespace FensaLix
         {
             int j, i;
             int iRow;
-            // Throws on non-numeric text; this handler has no try around the parse.
-            int iPacketSize = System.Int32.Parse(textBoxPacketSize.Text);
+            int iPacketSize;
+            try
+            {
+                iPacketSize = System.Int32.Parse(textBoxPacketSize.Text);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error");
+                return;
+            }
             // A larger packet size is rejected and the box is reset to 63 without writing
             // anything.
             if (iPacketSize > 63)
@@ -36,8 +44,9 @@ namespace FensaLix
                 buttonWriteBlock.Update();
                 // The address box must begin with a two-character prefix such as "0x"; the first
                 // two characters are dropped before the hex parse.
-                string smyu = textBoxMemAddress.Text.Remove(0, 2);
-                int bAddress = System.Int32.Parse(smyu, System.Globalization.NumberStyles.HexNumber);
+                string smyu;
+                int bAddress;
+                if (!HexAddress(textBoxMemAddress, buttonWriteBlock, out bAddress)) return;
                 iRow = dataGridView3.RowCount;
                 iRow--;
                 int iColumn = dataGridView3.ColumnCount;
@@ -152,7 +161,7 @@ namespace FensaLix
             }
             catch (Exception ex)
             {
-                MessageBox.Show(" Input format is hex: 0x", ex.Message);
+                MessageBox.Show(ex.Message, " Input format is hex: 0x");
                 buttonReadExFlash.Enabled = true;
                 return;
             }
@@ -170,10 +179,10 @@ namespace FensaLix
             buttonWrite_Block_Ex.Enabled = false;
             buttonWrite_Block_Ex.Update();
             int j, i;
-            // The parse here is outside any try, so a malformed address throws straight out of the
-            // handler.
-            string smyu = textBoxExFlashAddr.Text.Remove(0, 2);
-            int bAddress = System.Int32.Parse(smyu, System.Globalization.NumberStyles.HexNumber);
+            // Same two-character prefix rule as the read path.
+            string smyu;
+            int bAddress;
+            if (!HexAddress(textBoxExFlashAddr, buttonWrite_Block_Ex, out bAddress)) return;
             int iRow = dataGridView1.RowCount;
             iRow--;
             int iColumn = dataGridView1.ColumnCount;
@@ -200,6 +209,26 @@ namespace FensaLix
             }
             Write_Block_Ex(bAddress, ref b, b.Length);
             buttonWrite_Block_Ex.Enabled = true;
+        }
+
+        /// <summary>
+        /// Reads the hex address after the box's two-character prefix. On a short or malformed
+        /// text it shows the error, enables the button again and returns false.
+        /// </summary>
+        private bool HexAddress(TextBox box, Button button, out int address)
+        {
+            address = 0;
+            try
+            {
+                address = System.Int32.Parse(box.Text.Remove(0, 2), System.Globalization.NumberStyles.HexNumber);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, " Input format is hex: 0x");
+                button.Enabled = true;
+                return false;
+            }
         }
 
         /// <summary>

@@ -346,7 +346,7 @@ namespace FensaLix
                 errorProvider1.SetError(tb, "");
                 timerSaveSettings.Enabled = true;
             }
-            catch (FormatException d)
+            catch (Exception d)
             {
                 errorProvider1.SetError(tb, "Error: " + d.Message + "must be of the form 0xf000");
             }
@@ -375,7 +375,7 @@ namespace FensaLix
 
 
             }
-            catch (FormatException d)
+            catch (Exception d)
             {
                 errorProvider1.SetError(tb, "Error: " + d.Message + "must be of the form 0xf000");
             }
@@ -402,7 +402,7 @@ namespace FensaLix
 
 
             }
-            catch (FormatException d)
+            catch (Exception d)
             {
                 errorProvider1.SetError(tb, "Error: " + d.Message + "must be of the form 0xf000");
             }
@@ -642,11 +642,21 @@ namespace FensaLix
 
         private void textBoxPEQGain_Leave(object sender, EventArgs e)
         {
-            double Gain = double.Parse(textBoxPEQGain.Text);
+            double Gain;
+            try
+            {
+                Gain = double.Parse(textBoxPEQGain.Text);
+                errorProvider1.SetError(textBoxPEQGain, "");
+            }
+            catch (Exception ex)
+            {
+                errorProvider1.SetError(textBoxPEQGain, ex.Message);
+                return;
+            }
             Gain = Math.Max(Gain, -24.0);
             Gain = Math.Min(Gain, 24.0);
             // The gain is clamped to ±24 dB before scaling by -4, so the scrollbar position stays
-            // within -96..96. double.Parse throws on bad text here because nothing catches it.
+            // within -96..96.
             PEQScrollbar[peq.SelectedBand].Value = (int)(Gain * -4.0);
 
             peq.Gain = Gain;

@@ -44,10 +44,9 @@ namespace FensaLix
                 ClassDMeters = null;
             }
             Properties.Settings.Default.MainFormLocation = this.Location;
-            // path is reused for the backup below. It only gets the DSP8 subfolder added when the
-            // user answers Yes, so the backup lands in the DSP8 folder after a Yes and in the
-            // Personal folder itself after a No.
-            string path = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
+            // path is the DSP8 folder of the settings files, and is reused for the backup below,
+            // whatever the answer.
+            string path = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) + @"\DSP8";
 
             if (MessageBox.Show("Do you wish to save your file before exiting?", 
                 "Warning", 
@@ -56,7 +55,6 @@ namespace FensaLix
                 MessageBoxDefaultButton.Button1) == DialogResult.Yes)
             {
                 SaveFileDialog dlg = new SaveFileDialog();
-                path += @"\DSP8";
                 if (!Directory.Exists(path)) Directory.CreateDirectory(path);
                 dlg.InitialDirectory = path;
 
@@ -574,7 +572,6 @@ namespace FensaLix
                 ShowHidden(false);
                 return;
             }
-            FormPassword fp = new FormPassword();
             // A matching remembered PasswordLast opens the service pages without showing the
             // dialog.
             if (Properties.Settings.Default.PasswordLast == Properties.Settings.Default.Password)
@@ -582,6 +579,7 @@ namespace FensaLix
                 ShowHidden(true);
                 return;
             }
+            FormPassword fp = new FormPassword();
             fp.ShowDialog();
 
             // Only a correct entry is remembered. A wrong entry or a cancelled dialog changes
@@ -591,6 +589,7 @@ namespace FensaLix
                 Properties.Settings.Default.PasswordLast = fp.textBoxPassword.Text;
                 ShowHidden(true);
             }
+            fp.Dispose();
         }
 
         /// <summary>
@@ -877,34 +876,41 @@ namespace FensaLix
         private void UpdateControls()
         {
             // Turns off USB writes so that events raised by setting controls in code are not sent
-            // back to the device. They are turned on again at the end.
+            // back to the device. They are turned on again at the end, also when a control
+            // refuses a value.
             USB.EnableWrite = false;
 
-            if (settings.bPEQ_Selected)
+            try
             {
-                peq = peqParametric;
-                radioButtonPEQ_Parametric.Checked = true;
-                radioButtonPEQ_Graphic.Checked = false;
-            }
-            else
-            {
-                peq = peqGraphic;
-                radioButtonPEQ_Parametric.Checked = false;
-                radioButtonPEQ_Graphic.Checked = true;
-            }
-            UpdatePEQVerticalLabels();
-            UpdatePEQ_ChannelCheckBoxes();
-            UpdatePEQ_Gain_Scrollbars();
-            UpdateDelayScrollBars();
-            UpdateCodecScrollbars();
-            UpdateMixerControls();
-            UpdateCrossoverControls();
+                if (settings.bPEQ_Selected)
+                {
+                    peq = peqParametric;
+                    radioButtonPEQ_Parametric.Checked = true;
+                    radioButtonPEQ_Graphic.Checked = false;
+                }
+                else
+                {
+                    peq = peqGraphic;
+                    radioButtonPEQ_Parametric.Checked = false;
+                    radioButtonPEQ_Graphic.Checked = true;
+                }
+                UpdatePEQVerticalLabels();
+                UpdatePEQ_ChannelCheckBoxes();
+                UpdatePEQ_Gain_Scrollbars();
+                UpdateDelayScrollBars();
+                UpdateCodecScrollbars();
+                UpdateMixerControls();
+                UpdateCrossoverControls();
 
-            // Set again after the updates, because the helpers above may change the radio buttons.
-            radioButtonPEQ_Parametric.Checked = settings.bPEQ_Selected;
-            radioButtonPEQ_Graphic.Checked = !settings.bPEQ_Selected;
-            EnablePEQControls(radioButtonPEQ_Parametric.Checked);
-            USB.EnableWrite = true;
+                // Set again after the updates, because the helpers above may change the radio buttons.
+                radioButtonPEQ_Parametric.Checked = settings.bPEQ_Selected;
+                radioButtonPEQ_Graphic.Checked = !settings.bPEQ_Selected;
+                EnablePEQControls(radioButtonPEQ_Parametric.Checked);
+            }
+            finally
+            {
+                USB.EnableWrite = true;
+            }
         }
 
         /// <summary>

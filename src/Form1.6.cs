@@ -182,7 +182,8 @@ namespace FensaLix
                 var orgCursor = Cursor.Current;
                 Cursor.Current = Cursors.WaitCursor;
                 // The meter timer is stopped so meter reads do not run during the transfer. It is
-                // re-armed from bEnableMeterTimer, not simply switched back on.
+                // re-armed from bEnableMeterTimer, not simply switched back on, also after the
+                // standby message.
                 timerReadMeter.Enabled = false;
                 if (checkBoxPowerAmpStandby.Checked)
                 {
@@ -213,10 +214,10 @@ namespace FensaLix
                     array[0] = 0xca;
                     USB.WriteHidData1(array, 50);
                     UpdateControls();
-                    Cursor.Current = orgCursor;
-                    timerReadMeter.Enabled = bEnableMeterTimer;
                     tabControl1.Focus();
                 }
+                Cursor.Current = orgCursor;
+                timerReadMeter.Enabled = bEnableMeterTimer;
             }
         }
 
@@ -777,6 +778,7 @@ namespace FensaLix
                     radioButtonX2HPSlope18DB.Visible = (true);
                     radioButtonX2HPSlope30DB.Visible = (true);
                     radioButtonX2HPSlope42DB.Visible = (true);
+                    return;     // Butterworth keeps an odd slope
                 }
                 else
                 {
@@ -818,6 +820,7 @@ namespace FensaLix
                     radioButtonX2LPSlope18DB.Visible = (true);
                     radioButtonX2LPSlope30DB.Visible = (true);
                     radioButtonX2LPSlope42DB.Visible = (true);
+                    return;     // Butterworth keeps an odd slope
                 }
                 else
                 {

@@ -309,11 +309,12 @@ namespace FensaLix
         * This function tries to open the settings file.
         * It then tries to Deserialize the information and
         * close the file.  If the try fails, it displays the
-        * exception message and exits gracefully.
+        * exception message and returns false.
         ************************************/
-        private void OpenSettings(string fileName)
+        private bool OpenSettings(string fileName)
         {
             FileStream stream = null;
+            bool opened = false;
 
             try
             {
@@ -323,6 +324,11 @@ namespace FensaLix
                 // The binder rejects any type outside the allowed set, so a file that names
                 // another type fails with a SerializationException and is shown in a message box.
                 formatter.Binder = new SettingsFileBinder();
+                // The whole file is read once before any profile is replaced, so a corrupt or
+                // incompatible file leaves all four profiles as they were.
+                for (int i = 0; i != 28; i++)
+                    formatter.Deserialize(stream);
+                stream.Position = 0;
 
                 //Profile 0
                 settings0 = (AllSettings)formatter.Deserialize(stream);
@@ -373,11 +379,13 @@ namespace FensaLix
                 LabelXOVERChannels();
 
                 this.Text = "DSP-8  File: " + fileName;
+                opened = true;
             }
             catch (Exception ex) { MessageBox.Show(ex.Message); }
 
             //Close the file in all cases.
             if (stream != null) stream.Close();
+            return opened;
         }
         /************************************
          * Opens the directory where DSP stores .xml settings files.  Enables
@@ -395,15 +403,15 @@ namespace FensaLix
             OpenFileDialog dlg = new OpenFileDialog();
             dlg.InitialDirectory = myFolderName;
             dlg.Filter = "DSP  files (*.xml)|*.xml|All files (*.*)|*.*";
-            if (dlg.ShowDialog() == DialogResult.OK)
+            // Only a file that opened becomes the current and last file.
+            if (dlg.ShowDialog() == DialogResult.OK && OpenSettings(dlg.FileName))
             {
-                OpenSettings(dlg.FileName);
                 currentFileName = dlg.FileName;
 
                 FensaLix.Properties.Settings.Default.LastFile = currentFileName;
+                // keep track of files last used
+                _mru.Insert(0, currentFileName);
             }
-            // keep track of files last used
-            _mru.Insert(0, currentFileName);
 
         }
         private void openSettingsToolStripMenuItem_Click(object sender, EventArgs e)
