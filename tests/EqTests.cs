@@ -83,6 +83,8 @@ namespace FensaLix.Tests
                 Assert.Equal("Q must be between .1 and 24", form.errorProvider1.GetError(form.textBoxPEQ_Q));
                 Enter(form, form.textBoxPEQ_Q, "abc", "textBoxPEQ_Q_Leave");
                 Assert.NotEqual("", form.errorProvider1.GetError(form.textBoxPEQ_Q));
+                Enter(form, form.textBoxPEQGain, "abc", "textBoxPEQGain_Leave");
+                Assert.NotEqual("", form.errorProvider1.GetError(form.textBoxPEQGain));
                 Enter(form, form.textBoxPEQ_Freq, "19", "textBoxPEQ_Freq_Leave");
                 Assert.Equal("Frequency must be between 20 and 20000", form.errorProvider1.GetError(form.textBoxPEQ_Freq));
                 Assert.Equal(q, peq.Q);

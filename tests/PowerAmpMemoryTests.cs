@@ -71,6 +71,16 @@ namespace FensaLix.Tests
                     Press(form, b);
                     Assert.Equal("Not allowed in Standby", Status(form));
                 }
+                // Sync to unit is skipped; the cursor comes back and an open meter goes on
+                // reading (with status polling off, nothing else re-arms its timer).
+                Get<CheckBox>(form, "checkBoxEnableStatusTimer").Checked = false;
+                Press(form, "checkBoxEnableStatusTimer");
+                Tick(form, "checkBoxInputMeters_Click", true, Get<CheckBox>(form, "checkBoxInputMeters"));
+                Pump(500);
+                Assert.Equal(new[] { ": Amp is in standby, skipping this task" }, Answering(() => Press(form, "buttonSyncRemote")));
+                Assert.NotEqual(Cursors.WaitCursor, Cursor.Current);
+                Assert.True(Get<System.Windows.Forms.Timer>(form, "timerReadMeter").Enabled);
+                Tick(form, "checkBoxInputMeters_Click", false, Get<CheckBox>(form, "checkBoxInputMeters"));
                 standby.Checked = false;
                 Assert.Equal("0X00", ReadAmpRegister(form, 8));   // gain 32 never reached the unit
             }
@@ -175,6 +185,26 @@ namespace FensaLix.Tests
                 Get<TextBox>(form, "textBoxExFlashAddr").Text = "0xZZ";
                 seen = Answering(() => Press(form, "buttonReadExFlash"));
                 Assert.Contains(" Input format is hex: 0x", seen.Single());
+
+                // A bad address, or a bad packet size, is refused with a message, and the button works again.
+                Get<TextBox>(form, "textBoxMemAddress").Text = "9";
+                foreach (string b in new[] { "buttonWrite_Block_Ex", "buttonWriteBlock", "buttonGetBlock" })
+                {
+                    Assert.StartsWith(" Input format is hex: 0x: ", Answering(() => Press(form, b)).Single());
+                    Assert.True(Get<Button>(form, b).Enabled);
+                }
+                Get<TextBox>(form, "textBoxPacketSize").Text = "abc";
+                Assert.Single(Answering(() => Press(form, "buttonWriteBlock")));
+                Assert.Single(Answering(() => Press(form, "buttonGetBlock")));
+
+                // A block of fewer than 16 bytes gets its row.
+                DataGridView mem = Get<DataGridView>(form, "dataGridView3");
+                Get<TextBox>(form, "textBoxPacketSize").Text = "63";
+                Get<TextBox>(form, "textBoxMemAddress").Text = "0x9800";
+                Get<TextBox>(form, "textBoxMemSize").Text = "8";
+                Press(form, "buttonGetBlock");
+                Assert.Equal("9800", mem[0, 0].Value);
+                Assert.True(Get<Button>(form, "buttonGetBlock").Enabled);
             }
             finally { form.Dispose(); }
         }
@@ -218,6 +248,8 @@ namespace FensaLix.Tests
                 Assert.Equal("", Type("LP_Freq", "5000"));
                 Assert.Equal("", Type("HP_Q", "1.5"));
                 Assert.StartsWith("Error: ", Type("LP_Module", "0xZZ"));
+                foreach (string box in new[] { "LP_Module", "HP_Index", "LP_Index" })
+                    Assert.StartsWith("Error: ", Type(box, "0x12345"));     // more than 16 bits
                 Assert.Equal("Value must be less than 8000", Type("HP_Freq", "9000"));
                 Assert.Equal("Value must be greater than 0.1", Type("LP_Q", "0.05"));
 

@@ -102,6 +102,9 @@ namespace FensaLix.Tests
                 Assert.Contains(": Unexpected type in settings file: System.IO.FileInfo", seen);
                 Assert.Equal(title, form.Text);
                 Assert.Equal(-20.0, Get<Mixer>(form, "mixer").levels[0, 1]);
+                // No profile took anything from it, and the last file is still the one saved.
+                Assert.Same(Get<Mixer>(form, "mixer"), Get<Mixer>(form, "mixer0"));
+                Assert.Equal(good, Properties.Settings.Default.LastFile);
             }
             finally { form.Dispose(); Properties.Settings.Default.LastFile = last; Directory.Delete(Dir, true); }
         }
