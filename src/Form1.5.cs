@@ -876,41 +876,34 @@ namespace FensaLix
         private void UpdateControls()
         {
             // Turns off USB writes so that events raised by setting controls in code are not sent
-            // back to the device. They are turned on again at the end, also when a control
-            // refuses a value.
+            // back to the device. They are turned on again at the end.
             USB.EnableWrite = false;
 
-            try
+            if (settings.bPEQ_Selected)
             {
-                if (settings.bPEQ_Selected)
-                {
-                    peq = peqParametric;
-                    radioButtonPEQ_Parametric.Checked = true;
-                    radioButtonPEQ_Graphic.Checked = false;
-                }
-                else
-                {
-                    peq = peqGraphic;
-                    radioButtonPEQ_Parametric.Checked = false;
-                    radioButtonPEQ_Graphic.Checked = true;
-                }
-                UpdatePEQVerticalLabels();
-                UpdatePEQ_ChannelCheckBoxes();
-                UpdatePEQ_Gain_Scrollbars();
-                UpdateDelayScrollBars();
-                UpdateCodecScrollbars();
-                UpdateMixerControls();
-                UpdateCrossoverControls();
+                peq = peqParametric;
+                radioButtonPEQ_Parametric.Checked = true;
+                radioButtonPEQ_Graphic.Checked = false;
+            }
+            else
+            {
+                peq = peqGraphic;
+                radioButtonPEQ_Parametric.Checked = false;
+                radioButtonPEQ_Graphic.Checked = true;
+            }
+            UpdatePEQVerticalLabels();
+            UpdatePEQ_ChannelCheckBoxes();
+            UpdatePEQ_Gain_Scrollbars();
+            UpdateDelayScrollBars();
+            UpdateCodecScrollbars();
+            UpdateMixerControls();
+            UpdateCrossoverControls();
 
-                // Set again after the updates, because the helpers above may change the radio buttons.
-                radioButtonPEQ_Parametric.Checked = settings.bPEQ_Selected;
-                radioButtonPEQ_Graphic.Checked = !settings.bPEQ_Selected;
-                EnablePEQControls(radioButtonPEQ_Parametric.Checked);
-            }
-            finally
-            {
-                USB.EnableWrite = true;
-            }
+            // Set again after the updates, because the helpers above may change the radio buttons.
+            radioButtonPEQ_Parametric.Checked = settings.bPEQ_Selected;
+            radioButtonPEQ_Graphic.Checked = !settings.bPEQ_Selected;
+            EnablePEQControls(radioButtonPEQ_Parametric.Checked);
+            USB.EnableWrite = true;
         }
 
         /// <summary>
