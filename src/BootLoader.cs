@@ -255,7 +255,7 @@ namespace FensaLix
                     iIntentosOperacion++;
                 }
 
-                if (iIntentosOperacion >= 3)
+                if (!bOutOperacion)
 				{
                     rtextboxStatus.Text += "Error while Erasing\n";
                     Timer_blinkProgressBar.Enabled = false;
@@ -582,9 +582,10 @@ namespace FensaLix
                         ok=true;
 				
 				}
-                if (iIntentosOperacion >= 3)
+                if (!bOutOperacion)
 				{
                     Timer_blinkProgressBar.Enabled = false;
+                    return false;
 				}
 				else
 				{
@@ -675,7 +676,7 @@ namespace FensaLix
                     MessageBox.Show("Please select the .S19 file to Verify Compare");
                 }
                 EnableButtons();
-                bVerify_Enabled1 = true;
+                bVerify_Enabled1 = false;
             }
             
 
@@ -752,12 +753,16 @@ namespace FensaLix
                                 rtextboxStatus.Text += "   error\n";
                             }
                         }
+                        else
+                            rtextboxStatus.Text += "   error\n";
                     }
                     else
-                    {
-                        rtextboxStatus.Text += "No .S19 file selected\n";
-                        MessageBox.Show("Please select the .S19 file to Checksum Compare");
-                    }
+                        rtextboxStatus.Text += "   error\n";
+                }
+                else
+                {
+                    rtextboxStatus.Text += "No .S19 file selected\n";
+                    MessageBox.Show("Please select the .S19 file to Checksum Compare");
                 }
                 EnableButtons();
                 bChecksum_Enabled1 = false;
@@ -772,7 +777,7 @@ namespace FensaLix
             {
                 bool ok = functions_winusb.fnWinusb_ControlIn((byte)0x83, (ushort)0, (ushort)0, (ushort)2, ref rxBuffer);
                 iChecksumMcu = rxBuffer[0] * 256 + rxBuffer[1];
-                return true;
+                return ok;
             }
             else
                 return false;
@@ -781,11 +786,11 @@ namespace FensaLix
         private void comboLastfile_SelectedIndexChanged(System.Object sender, System.EventArgs e)
 		{
             MyFileOpen.FileName = (string)comboLastfile.SelectedItem;
-            if (MyFileOpen.CheckFileExists && MyFileOpen.CheckPathExists)
+            boolFileGood = System.IO.File.Exists(MyFileOpen.FileName);
+            if (boolFileGood)
 			{
                 rtextboxStatus.Text = "File Selected: [" + MyFileOpen.FileName + "]\n";
                 comboLastfile.Text = MyFileOpen.FileName; 
-				boolFileGood = true;
 			}
 			
 		}
@@ -828,22 +833,10 @@ namespace FensaLix
             System.IO.MemoryStream msCompressed = new System.IO.MemoryStream(data);
             System.IO.MemoryStream msUncompressed = new System.IO.MemoryStream();
 
-            byte[] _originalMessage = new byte[data.Length*3];
-            int pos = 0;
             //create a GZipStream object from the original messge
             System.IO.Compression.GZipStream _gzipStream = new System.IO.Compression.GZipStream(msCompressed, System.IO.Compression.CompressionMode.Decompress);
             DisableButtons();
-            while (true)
-            {
-
-                int _inputLength = _gzipStream.Read(_originalMessage, pos, 1024);
-                pos += _inputLength;
-                if (_inputLength == 0)
-                {
-                    break;
-                }
-            }
-            msUncompressed.Write(_originalMessage, 0, pos);
+            _gzipStream.CopyTo(msUncompressed);
 
             programFromLocal(msUncompressed, ProgrammingType.VERIFY);
             msCompressed.Close();
@@ -922,7 +915,7 @@ namespace FensaLix
             {
                 srecord.dataString += "08AFF0AFF74E696B6F6C6612D00\r\n";
                 srecord.dataString += "08AFF8AFFF";
-                srecord.dataString += Int32.Parse(textBoxAddSer.Text, System.Globalization.NumberStyles.HexNumber);
+                srecord.dataString += Int64.Parse(textBoxAddSer.Text, System.Globalization.NumberStyles.HexNumber).ToString("X16");
             }
             
 
@@ -1091,8 +1084,8 @@ namespace FensaLix
                     ms.Write(buffer, 0, size);
 
                incoming.Close();
-               programFromLocal( ms, ProgrammingType.Program );
-                toolStripStatusLabel2.Text = "Programming success";
+               if (programFromLocal( ms, ProgrammingType.Program ))
+                    toolStripStatusLabel2.Text = "Programming success";
             }
             catch (Exception ex )
             {
@@ -1102,7 +1095,7 @@ namespace FensaLix
 
         public enum ProgrammingType { Program = 0x81, ERASE = 0x82, VERIFY = 0x87, STATUS = 0x8f };
 
-        public void programFromLocal(System.IO.Stream ms, ProgrammingType pt)
+        public bool programFromLocal(System.IO.Stream ms, ProgrammingType pt)
         {
             try
             {
@@ -1123,13 +1116,13 @@ namespace FensaLix
                 if (!CheckFirmware(rtextboxStatus.Text))
                 {
                     reader.Close();
-                    return;
+                    return false;
                 }
 
                 if (pt != ProgrammingType.VERIFY)
                 {
                     if (System.Windows.Forms.MessageBox.Show("This will erase and reprogram the DSP8.  Please do not interrupt the process.\n  Continue?", "Notice", MessageBoxButtons.OKCancel, System.Windows.Forms.MessageBoxIcon.Warning)  == DialogResult.Cancel)
-                        return;
+                        return false;
                    rtextboxStatus.Text += "Erasing... \n";
                     if(fnEraseMemory())
                     {
@@ -1139,7 +1132,7 @@ namespace FensaLix
                     {
                         rtextboxStatus.Text += "Erase failed, aborting\n";
                         reader.Close();
-                        return;
+                        return false;
                     }
 				}
                 if(Form1.bSuperUser)
@@ -1199,8 +1192,13 @@ namespace FensaLix
                         if (i >= 20)
                         {
                             labelTimeout.Text = "Timed out\n";
-                            return;
+                            return false;
                         }
+                    }
+                    else
+                    {
+                        labelTimeout.Text = "Transfer failed\n";
+                        return false;
                     }
                 }
 
@@ -1208,7 +1206,9 @@ namespace FensaLix
             catch (System.Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                return false;
             }
+            return true;
         }
 
         public void programFromWeb()
@@ -1246,21 +1246,9 @@ namespace FensaLix
             System.IO.MemoryStream msCompressed = new System.IO.MemoryStream(data);
             System.IO.MemoryStream msUncompressed = new System.IO.MemoryStream();
 
-            byte[] _originalMessage = new byte[data.Length * 3];
-            int pos = 0;
             //create a GZipStream object from the original messge
             System.IO.Compression.GZipStream _gzipStream = new System.IO.Compression.GZipStream(msCompressed, System.IO.Compression.CompressionMode.Decompress);
-            while (true)
-            {
-
-                int _inputLength = _gzipStream.Read(_originalMessage, pos, 1024);
-                pos += _inputLength;
-                if (_inputLength == 0)
-                {
-                    break;
-                }
-            }
-            msUncompressed.Write(_originalMessage, 0, pos);
+            _gzipStream.CopyTo(msUncompressed);
 
             programFromLocal(msUncompressed, ProgrammingType.Program);
             msCompressed.Close();

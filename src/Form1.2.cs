@@ -1008,7 +1008,8 @@ namespace FensaLix
             int totalNr;
             int p;
             byte[] bData = new byte[64];
-            int ret;
+            int ret = 1;
+            UInt64 retCount = 0;
 
             totalNr = size / 60;
 
@@ -1030,9 +1031,12 @@ namespace FensaLix
 
                 USB.WriteHidData1(bData, 1000);
                 ret = 0;
-                while (ret == 0)
+                while (ret == 0 && retCount++ <= 1000000)
                     ret = USB.ReadHidData1(ref bData);
+                if (ret == 0)
+                    break;
                 USB.bCommandWaiting = false;
+                retCount = 0;
 
                 FlashAddress += 60;
                 toolStripProgressBar2.Value += 1;
@@ -1042,7 +1046,7 @@ namespace FensaLix
 
             int last;
             last = size % 60;
-            if (last > 0)
+            if (last > 0 && ret != 0)
             {
                 bData[0] = 252;
                 bData[1] = (Byte)FlashAddress;
@@ -1051,15 +1055,17 @@ namespace FensaLix
                 Array.Copy(data, p * 60, bData, 4, last);
                 USB.WriteHidData1(bData, 1000);
                 ret = 0;
-                while (ret == 0)
+                while (ret == 0 && retCount++ <= 1000000)
                     ret = USB.ReadHidData1(ref bData);
                 USB.bCommandWaiting = false;
             }
+            if (ret == 0)
+                toolStripTextBox1.Text = "Timed out at block #: " + p.ToString();
 
             toolStripProgressBar2.Value += 1;
 
             timerRead.Enabled = true;
-            return true;
+            return ret != 0;
 
         }
     }

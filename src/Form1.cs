@@ -537,7 +537,7 @@ namespace FensaLix
         ************************************/
         private void ConvertCFGFileToHeaderFile(string DestDir, string SourceDir, string Filename, int header)
         {
-            StreamWriter writer;
+            StreamWriter writer = null;
             string filename1 = Filename.Replace('.', '_');
             filename1 += ".h";
 
@@ -581,12 +581,11 @@ namespace FensaLix
                 writer.WriteLine("};");
                 writer.Close();
 
-                // This reports configFileNum, which is not changed in this method, not the number
-                // of lines actually converted.
-                toolStripTextBox1.Text = "Lines read: " + configFileNum.ToString();
+                toolStripTextBox1.Text = "Lines read: " + contents.Length.ToString();
                 toolStripTextBox1.ForeColor = Color.Green;
             }
             catch (Exception e) { MessageBox.Show(e.Message); }
+            finally { if (writer != null) writer.Close(); }
         }
         private void communicationsToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -610,11 +609,12 @@ namespace FensaLix
             char[] delimiters = new char[] { ',' };
             Utils.retries = 0;
             FB.Init();
+            StreamReader reader = null;
             try
             {
                 string[] split;
 
-                StreamReader reader = new StreamReader(FileName);
+                reader = new StreamReader(FileName);
 
 
                 while (Utils.GetLine(reader, ref line))
@@ -644,6 +644,7 @@ namespace FensaLix
                 }
             }
             catch (Exception e) { MessageBox.Show(e.Message); return false; }
+            finally { if (reader != null) reader.Close(); }
             return WriteBlock(FB.FlashAddress, ref FB.buff, FB.BuffIndex);
         }
         private bool ULDFileToFlashLog(string FileName)
@@ -656,10 +657,11 @@ namespace FensaLix
             string[] split;
             uint data;
             int addr = 0;
+            StreamReader reader = null;
 
             try
             {
-                StreamReader reader = new StreamReader(FileName);
+                reader = new StreamReader(FileName);
 
 
                 while (Utils.GetLine(reader, ref line))
@@ -675,6 +677,7 @@ namespace FensaLix
                 }
             }
             catch (Exception e) { MessageBox.Show(e.Message); return false; }
+            finally { if (reader != null) reader.Close(); }
             return WriteBlock(FB.FlashAddress, ref FB.buff, FB.BuffIndex);
         }
         private bool FlashBufferToFlash()
@@ -684,10 +687,8 @@ namespace FensaLix
             bool ret;
             int addr = FB.FlashAddress;
             
-            // The block count uses 512 while the remainder test uses 64, so the two checks do not
-            // agree. Example: a BuffIndex of 1000 gives 1 plus 1 block, so only 128 bytes are
-            // sent.
-            blockCount = FB.BuffIndex / 512;
+            // Blocks of 64 bytes, the last one partial: a BuffIndex of 1000 gives 15 plus 1 block.
+            blockCount = FB.BuffIndex / 64;
 
             if (FB.BuffIndex % 64 != 0)
             {
@@ -737,12 +738,13 @@ namespace FensaLix
             bool ret;
             char[] delimiters = new char[] { ',' };
             Utils.retries = 0;
+            StreamReader reader = null;
 
             try
             {
                 string[] split;
                 ushort count;
-                StreamReader reader = new StreamReader(FileName);
+                reader = new StreamReader(FileName);
 
 
                 while (Utils.GetLine(reader, ref line))
@@ -793,11 +795,10 @@ namespace FensaLix
                 System.Windows.Forms.MessageBox.Show(e.Message);
                 return false;
             }
+            finally { if (reader != null) reader.Close(); }
 
-            // After the per-block writes, the last buffer contents are written a second time
-            // through FlashBufferToFlash, starting at FB.FlashAddress, which is left at the tags
-            // address.
-            return FlashBufferToFlash();
+            // Each block was written and acknowledged as it was read.
+            return true;
         }
         private bool ConnectUSB(bool bConnect)
         {

@@ -43,8 +43,7 @@ namespace FensaLix
                 success = FslWinusb.FslWinusb.usb_open_device(sGUID_APP);
                 if (success == true)
                 {
-                    // All four queries use pipe index 0, so every endpoint structure receives the
-                    // same pipe information.
+                    // Each endpoint structure receives the information of its own pipe index.
                     success = fnWinusb_QueryPipe(
                         0,                                              // AlternateInterfaceNumber
                         0,                                              // PipeIndex
@@ -52,18 +51,18 @@ namespace FensaLix
 
                     success = fnWinusb_QueryPipe(
                         0,                                              // AlternateInterfaceNumber
-                        0,                                              // PipeIndex
+                        1,                                              // PipeIndex
                         ref sWinusb_ep1);
 
 
                     success = fnWinusb_QueryPipe(
                         0,                                              // AlternateInterfaceNumber
-                        0,                                              // PipeIndex
+                        2,                                              // PipeIndex
                         ref sWinusb_ep2);
 
                     success = fnWinusb_QueryPipe(
                         0,                                              // AlternateInterfaceNumber
-                        0,                                              // PipeIndex
+                        3,                                              // PipeIndex
                         ref sWinusb_ep3);
 
                     // Policy 3 is PIPE_TRANSFER_TIMEOUT, a 4-byte millisecond value.
@@ -134,9 +133,7 @@ namespace FensaLix
             PipeInformation.Length = longitud;       //  Ej. 0x08   wLength    Depende de Standarc Commands
             PipeInformation.Value = valor;           // standard cmnd to USB ej: "USB_SET_ADDRESS"
 
-            // The length is cast to byte, so lengths above 255 are cut to their low 8 bits for the
-            // transfer size while the check below still compares against the full value.
-            bool bRegreso = FslWinusb.FslWinusb.usb_ControlTransfer(PipeInformation, ref datos, (byte)longitud, ref iValueLength);
+            bool bRegreso = FslWinusb.FslWinusb.usb_ControlTransfer(PipeInformation, ref datos, (UInt32)longitud, ref iValueLength);
             if (bRegreso && (longitud == iValueLength))
                 return (true);
             else

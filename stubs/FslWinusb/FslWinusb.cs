@@ -1,7 +1,8 @@
 // Stand-in for the FslWinusb library (WinUSB access to the unit's USB MCU in bootloader mode,
 // through winusb.dll and setupapi.dll, Windows only). There is no device here: this class plays
 // the bootloader in-process: a 64 KB flash image, erase 0x82, program 0x81, verify 0x87, status 0x8F
-// and a 16-bit checksum 0x83.
+// and a 16-bit checksum 0x83. Like a real link, a control transfer can fail: the next
+// DroppedTransfers of them do.
 using System;
 using System.Runtime.InteropServices;
 
@@ -37,6 +38,7 @@ namespace FslWinusb
         static byte[] flash;
         static byte status = 1;     // 1 = done, 0xFF = failed
         static ushort sum;
+        public static int DroppedTransfers;
 
         public static bool usb_open_device(GUID_APP guid)
         {
@@ -71,6 +73,11 @@ namespace FslWinusb
 
         public static bool usb_ControlTransfer(WINUSB_SETUP_PACKET SetupPacket, ref byte[] Buffer, uint BufferLength, ref uint LengthTransferred)
         {
+            if (DroppedTransfers > 0)
+            {
+                DroppedTransfers--;
+                return false;
+            }
             int len = Math.Min(SetupPacket.Length, (int)BufferLength);
             if ((SetupPacket.RequestType & 0x80) != 0)
             {
