@@ -5,7 +5,7 @@ using static FensaLix.Tests.App;
 
 namespace FensaLix.Tests
 {
-    /// <summary>The Diagnostics window of service mode (job 17).</summary>
+    /// <summary>The Diagnostics window of service mode.</summary>
     public class DiagnosticsTests
     {
         static FormDiagnostics Open(Form1 form)

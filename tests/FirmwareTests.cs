@@ -8,7 +8,7 @@ using static FensaLix.Tests.App;
 
 namespace FensaLix.Tests
 {
-    /// <summary>The firmware window with the bootloader stand-in (job 20).</summary>
+    /// <summary>The firmware window with the bootloader stand-in.</summary>
     public class FirmwareTests
     {
         static string Rec(string type, int addr, byte[] data)

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace FensaLix.Tests
 {
-    /// <summary>The rules the settings and sync jobs rest on.</summary>
+    /// <summary>The rules the settings files and the sync rest on.</summary>
     public class ModelTests
     {
         [Fact]

@@ -8,7 +8,7 @@ using static FensaLix.Tests.App;
 
 namespace FensaLix.Tests
 {
-    /// <summary>Service pages: power amp (job 13), memory and projects (14), filter registers (15).</summary>
+    /// <summary>Service pages: power amp, memory and projects, filter registers.</summary>
     public class PowerAmpMemoryTests
     {
         static Form1 StartService()

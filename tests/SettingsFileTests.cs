@@ -8,7 +8,7 @@ using static FensaLix.Tests.App;
 
 namespace FensaLix.Tests
 {
-    /// <summary>Job 2: File > Save as, File > Open, the last file reopened at start.</summary>
+    /// <summary>Settings files: File > Save as, File > Open, the last file reopened at start.</summary>
     public class SettingsFileTests
     {
         static readonly string Dir = Path.Combine(Path.GetTempPath(), "fensalix-settings-" + Guid.NewGuid().ToString("N"));

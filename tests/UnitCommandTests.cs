@@ -8,7 +8,7 @@ using static FensaLix.Tests.App;
 
 namespace FensaLix.Tests
 {
-    /// <summary>The setup tab's unit commands and local actions (job 23).</summary>
+    /// <summary>The setup tab's unit commands and local actions.</summary>
     public class UnitCommandTests
     {
         [Fact]
