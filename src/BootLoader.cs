@@ -218,7 +218,7 @@ namespace FensaLix
                     ini = 4272;
                 if (ini == 6144)
                     ini = 6496;
-                byte ComandoELecturaMCUMCU = 0x8F;
+                byte ComandoLecturaMCU = 0x8F;
                 byte ComandoEscribirMCU = 0x82;
                 bOutOperacion = false;
                 int iIntentosOperacion = 0;
@@ -236,7 +236,7 @@ namespace FensaLix
                         while (j < 20 && !bOutOperacion)
                         {
                             System.Windows.Forms.Application.DoEvents();
-                            if (functions_winusb.fnWinusb_ControlIn(ComandoELecturaMCUMCU, (ushort)0, (ushort)0, (ushort)1, ref txBuffer))
+                            if (functions_winusb.fnWinusb_ControlIn(ComandoLecturaMCU, (ushort)0, (ushort)0, (ushort)1, ref txBuffer))
                             {
                                 if (txBuffer[0] == (byte)1)
                                 {
@@ -470,7 +470,7 @@ namespace FensaLix
             int iPos = 0;
             bool ok;
             bool bOutOperacion = false;
-            byte ComandoELecturaMCUMCU = 0x8F;
+            byte ComandoLecturaMCU = 0x8F;
             int linea_actual=0;
             int intentos = 0;
             int Dir_blank = 0;
@@ -547,7 +547,7 @@ namespace FensaLix
                         while (intentos < 20 && !bOutOperacion)
 						{
                             System.Windows.Forms.Application.DoEvents();
-                            ok = functions_winusb.fnWinusb_ControlIn(ComandoELecturaMCUMCU, (ushort)0, (ushort)0, (ushort)1, ref txBuffer1);
+                            ok = functions_winusb.fnWinusb_ControlIn(ComandoLecturaMCU, (ushort)0, (ushort)0, (ushort)1, ref txBuffer1);
                             if(bDebugMode)
                                 txBuffer1[0] = 1;
                             
