@@ -218,8 +218,8 @@ namespace FensaLix
                     ini = 4272;
                 if (ini == 6144)
                     ini = 6496;
-                byte ComandoLecturaMCU = 0x8F;
-                byte ComandoEscribirMCU = 0x82;
+                byte ComandoLecturaMCU = (byte)ProgrammingType.STATUS;
+                byte ComandoEscribirMCU = (byte)ProgrammingType.ERASE;
                 bOutOperacion = false;
                 int iIntentosOperacion = 0;
 
@@ -314,7 +314,7 @@ namespace FensaLix
         private void subProgramMcu()
         {
             subProcesaArchivo();
-            if (fnProgramar(0x81))
+            if (fnProgramar((int)ProgrammingType.Program))
                 rtextboxStatus.Text += "  Done\n";
             else
                 rtextboxStatus.Text += "  Error\n";
@@ -324,7 +324,7 @@ namespace FensaLix
         private void subProgramMcu(string s)
         {
             txtpaso.Text = s;
-            if (fnProgramar(0x81))
+            if (fnProgramar((int)ProgrammingType.Program))
                 rtextboxStatus.Text += "  Done\n";
             else
                 rtextboxStatus.Text += "  Error\n";
@@ -470,7 +470,7 @@ namespace FensaLix
             int iPos = 0;
             bool ok;
             bool bOutOperacion = false;
-            byte ComandoLecturaMCU = 0x8F;
+            byte ComandoLecturaMCU = (byte)ProgrammingType.STATUS;
             int linea_actual=0;
             int intentos = 0;
             int Dir_blank = 0;
@@ -529,7 +529,7 @@ namespace FensaLix
                     System.Windows.Forms.Application.DoEvents();
                     if (Longitud < 8)
                         ok = true;
-                    if (iComando == 0x87)
+                    if (iComando == (int)ProgrammingType.VERIFY)
                         if (Dir_ini >= 0xFC00)
                         {
                             bOutOperacion = true;
@@ -686,7 +686,7 @@ namespace FensaLix
 		{
 
 			subProcesaArchivo();
-            if (fnProgramar(0x87))
+            if (fnProgramar((int)ProgrammingType.VERIFY))
             {
                 rtextboxStatus.Text += "    Done\n";
             }
@@ -700,7 +700,7 @@ namespace FensaLix
         {
             txtpaso.Clear();
             txtpaso.Text = data;
-            return fnProgramar(0x87);
+            return fnProgramar((int)ProgrammingType.VERIFY);
         }
 
         private void btnChecksum_Click(System.Object sender, System.EventArgs e)
@@ -735,7 +735,7 @@ namespace FensaLix
                     if (fnChecksum(1) && iChecksumMcu == 0)
                     {
                         subProcesaArchivo();
-                        if (fnProgramar(0x87))
+                        if (fnProgramar((int)ProgrammingType.VERIFY))
                         {
                         }
                         else
@@ -1181,7 +1181,7 @@ namespace FensaLix
                         for (i = 0; i < 20; subPause(1), i++, labelTimeout.Text = "Time out: " + i.ToString() )
                         {
                             Array.Copy(data, buffer, 8);
-                            bRet = functions_winusb.fnWinusb_ControlIn((byte)0x8f, (ushort)0, (ushort)0, (ushort)1, ref buffer);
+                            bRet = functions_winusb.fnWinusb_ControlIn((byte)ProgrammingType.STATUS, (ushort)0, (ushort)0, (ushort)1, ref buffer);
                             if (bRet && buffer[0] == 1)
                             {
                                 i = 0;
