@@ -231,14 +231,14 @@ namespace FensaLix
 
                     string ss = "S:" + j.ToString() + "  Dir ini: " + ini.ToString("X4") + "  Dir Fin: " + fin.ToString("X4");
                     rtextboxStatus.Text = s + "0x" + ini.ToString("X4") + "\n";
-                	if (functions_winusb.fnWinusb_ControlOut((byte)ComandoEscribirMCU, (ushort)fin, (ushort)ini, (ushort)0, txBuffer)) 
+                	if (functions_winusb.fnWinusb_ControlOut(ComandoEscribirMCU, (ushort)fin, (ushort)ini, 0, txBuffer)) 
                     {
                         while (j < 20 && !bOutOperacion)
                         {
                             System.Windows.Forms.Application.DoEvents();
-                            if (functions_winusb.fnWinusb_ControlIn(ComandoLecturaMCU, (ushort)0, (ushort)0, (ushort)1, ref txBuffer))
+                            if (functions_winusb.fnWinusb_ControlIn(ComandoLecturaMCU, 0, 0, 1, ref txBuffer))
                             {
-                                if (txBuffer[0] == (byte)1)
+                                if (txBuffer[0] == 1)
                                 {
                                     bOutOperacion = true;
                                     j = 0;
@@ -540,18 +540,18 @@ namespace FensaLix
 				
                     rtextboxStatus.Text = "0x" + Dir_ini.ToString("X4");
 
-                    if (functions_winusb.fnWinusb_ControlOut((byte)iComando, (ushort)Dir_ini, (ushort)Dir_fin, (ushort)Longitud, txBuffer))
+                    if (functions_winusb.fnWinusb_ControlOut((byte)iComando, Dir_ini, Dir_fin, Longitud, txBuffer))
                     {
                         intentos = 0;
                         byte[] txBuffer1 = new byte[8];
                         while (intentos < 20 && !bOutOperacion)
 						{
                             System.Windows.Forms.Application.DoEvents();
-                            ok = functions_winusb.fnWinusb_ControlIn(ComandoLecturaMCU, (ushort)0, (ushort)0, (ushort)1, ref txBuffer1);
+                            ok = functions_winusb.fnWinusb_ControlIn(ComandoLecturaMCU, 0, 0, 1, ref txBuffer1);
                             if(bDebugMode)
                                 txBuffer1[0] = 1;
                             
-                            if(ok && txBuffer1[0] == (byte)1)
+                            if(ok && txBuffer1[0] == 1)
                             {
                                 bOutOperacion = true;
                                 intentos = 0;
@@ -773,9 +773,9 @@ namespace FensaLix
         private bool fnChecksum(int iModo)
         {
             byte[] rxBuffer = new byte[8];
-            if (functions_winusb.fnWinusb_ControlOut((byte)0x83, (ushort)iModo, (ushort)0, (ushort)0, rxBuffer))
+            if (functions_winusb.fnWinusb_ControlOut(0x83, (ushort)iModo, 0, 0, rxBuffer))
             {
-                bool ok = functions_winusb.fnWinusb_ControlIn((byte)0x83, (ushort)0, (ushort)0, (ushort)2, ref rxBuffer);
+                bool ok = functions_winusb.fnWinusb_ControlIn(0x83, 0, 0, 2, ref rxBuffer);
                 iChecksumMcu = rxBuffer[0] * 256 + rxBuffer[1];
                 return ok;
             }
@@ -1181,7 +1181,7 @@ namespace FensaLix
                         for (i = 0; i < 20; subPause(1), i++, labelTimeout.Text = "Time out: " + i.ToString() )
                         {
                             Array.Copy(data, buffer, 8);
-                            bRet = functions_winusb.fnWinusb_ControlIn((byte)ProgrammingType.STATUS, (ushort)0, (ushort)0, (ushort)1, ref buffer);
+                            bRet = functions_winusb.fnWinusb_ControlIn((byte)ProgrammingType.STATUS, 0, 0, 1, ref buffer);
                             if (bRet && buffer[0] == 1)
                             {
                                 i = 0;

@@ -133,7 +133,7 @@ namespace FensaLix
             PipeInformation.Length = longitud;       //  Ej. 0x08   wLength    Depende de Standarc Commands
             PipeInformation.Value = valor;           // standard cmnd to USB ej: "USB_SET_ADDRESS"
 
-            bool bRegreso = FslWinusb.FslWinusb.usb_ControlTransfer(PipeInformation, ref datos, (UInt32)longitud, ref iValueLength);
+            bool bRegreso = FslWinusb.FslWinusb.usb_ControlTransfer(PipeInformation, ref datos, longitud, ref iValueLength);
             if (bRegreso && (longitud == iValueLength))
                 return (true);
             else
@@ -157,7 +157,7 @@ namespace FensaLix
             PipeInformation.Length = longitud;       //  Ej. 0x08   wLength    Depende de Standarc Commands
             PipeInformation.Value = valor;           // standard cmnd to USB ej: "USB_SET_ADDRESS"
 
-            bool bRegreso = FslWinusb.FslWinusb.usb_ControlTransfer(PipeInformation, ref datos, (UInt32)longitud, ref iValueLength);
+            bool bRegreso = FslWinusb.FslWinusb.usb_ControlTransfer(PipeInformation, ref datos, longitud, ref iValueLength);
             if (bRegreso && (longitud == iValueLength))
                 return (true);
             else
