@@ -229,7 +229,6 @@ namespace FensaLix
                     System.Windows.Forms.Application.DoEvents();
                     j = 0;
 
-                    string ss = "S:" + j.ToString() + "  Dir ini: " + ini.ToString("X4") + "  Dir Fin: " + fin.ToString("X4");
                     rtextboxStatus.Text = s + "0x" + ini.ToString("X4") + "\n";
                 	if (functions_winusb.fnWinusb_ControlOut(ComandoEscribirMCU, (ushort)fin, (ushort)ini, 0, txBuffer)) 
                     {
@@ -356,8 +355,6 @@ namespace FensaLix
                 iOpenFileChecksum = 0;
                 linea = 0;
                 int i = 0;
-                int j, ok;
-                int iSAddr, jSAddr;
                 int DirIni = 0;
                 int DirFin = 0;
                 int nDataLength = 0;
@@ -380,7 +377,6 @@ namespace FensaLix
                             nDataLength = Convert.ToInt32(sc, 16);
                             DirFin = DirIni;
                             string sData = sLine.Substring(8, sLine.Length - 10);
-                            int limit = sData.Length / 2;
                             i = 0;
                             TxData = "";
                             while (sData.Length > 0)
@@ -398,11 +394,6 @@ namespace FensaLix
 
                                 if (i >= 8)
                                 {
-                                    iSAddr = DirIni / 256;
-                                    jSAddr = DirIni % 256;
-                                    ok = (DirFin - 1) / 256;
-
-                                    jSAddr = (DirFin - 1) % 256;
                                     txtpaso.Text += i.ToString("d2");	//longitud
                                     txtpaso.Text += DirIni.ToString("X4");	//DirIni
                                     txtpaso.Text += (DirFin - 1).ToString("X4");	//DirFin
@@ -418,10 +409,6 @@ namespace FensaLix
 
                             if (i > 0)
                             {
-                                iSAddr = DirIni / 256;
-                                jSAddr = DirIni % 256;
-                                ok = (DirFin - 1) / 256;
-                                jSAddr = (DirFin - 1) % 256;
                                 txtpaso.Text += i.ToString("d2");	//longitud
                                 txtpaso.Text += DirIni.ToString("X4");	//DirIni
                                 txtpaso.Text += (DirFin - 1).ToString("X4");	//DirFin
@@ -872,7 +859,6 @@ namespace FensaLix
                 MessageBox.Show("Exception: " + e.Message);
                 return -1;
             }
-            System.Text.ASCIIEncoding ascEncoding = new System.Text.ASCIIEncoding();  // Declare ASCII encoding object
 
             outFile.Write("Firmware version: " + textBoxSRecSerial.Text + '\n');
   

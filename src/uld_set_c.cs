@@ -11,8 +11,6 @@ namespace FensaLix
         public uld_set_c(int mem_config, int mem_map)
         {
             uld_address = new uld_ptr_c[4];
-            int j = mem_config;
-            int k = mem_map;
         }
     }
 }
