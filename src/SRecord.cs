@@ -61,7 +61,6 @@ namespace FensaLix
         private void parse(string s, int lineNumber)
         {
             int i, j;
-            string str;
 
             // Layout is two hex digits of count, four of address, then data, with the last two
             // characters as checksum; a line shorter than ten characters throws here or below.
@@ -77,8 +76,7 @@ namespace FensaLix
 
             for (i = 0; i != j; i++)
             {
-                str = temp.Substring(i * 2, 2);
-                data[i] = Convert.ToByte(str, 16);
+                data[i] = Convert.ToByte(temp.Substring(i * 2, 2), 16);
             }
 
             checksum = Convert.ToByte(s.Substring(s.Length - 2, 2), 16);

@@ -84,8 +84,7 @@ namespace FensaLix
             CancellationTokenSource cts = new CancellationTokenSource();
             CancellationToken ct = cts.Token;
             int retVal = 1;
-            DateTime timetoRun = DateTime.Now;
-            timetoRun = timetoRun.AddMilliseconds(waitTime);
+            DateTime timetoRun = DateTime.Now.AddMilliseconds(waitTime);
 
             var t = taskWriteHid;
             if (t != null)
