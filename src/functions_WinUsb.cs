@@ -123,17 +123,17 @@ namespace FensaLix
         {
             if (!bJM60_Working)
                 return (false);
-            FslWinusb.FslWinusb.WINUSB_SETUP_PACKET PipeInformation;
+            FslWinusb.FslWinusb.WINUSB_SETUP_PACKET SetupPacket;
             UInt32 iValueLength = 0;
 
             // 0x40 means host-to-device, vendor request, device recipient.
-            PipeInformation.RequestType = 0x40;      // RequestType = BM_REQUEST_TYPE =    0x40; slash bm_RequestType at left (BMREQUEST_TO_DEVICE << 5) | (BMREQUEST_VENDOR << 7)
-            PipeInformation.Request = comando;       // USB Standard command ej. = 0x05    de wxDriversdll.h "USB_SET_ADDRESS"
-            PipeInformation.Index = indice;          //  definido arriba   wIndex           al puerto USB wxDriversdll.h depende de idProduct de este ejemplo el04 62 = 0x3E6 -> cuelga puerto USB #defines en  wxDriversdll.h
-            PipeInformation.Length = longitud;       //  Ej. 0x08   wLength    Depende de Standarc Commands
-            PipeInformation.Value = valor;           // standard cmnd to USB ej: "USB_SET_ADDRESS"
+            SetupPacket.RequestType = 0x40;          // RequestType = BM_REQUEST_TYPE =    0x40; slash bm_RequestType at left (BMREQUEST_TO_DEVICE << 5) | (BMREQUEST_VENDOR << 7)
+            SetupPacket.Request = comando;           // USB Standard command ej. = 0x05    de wxDriversdll.h "USB_SET_ADDRESS"
+            SetupPacket.Index = indice;              //  definido arriba   wIndex           al puerto USB wxDriversdll.h depende de idProduct de este ejemplo el04 62 = 0x3E6 -> cuelga puerto USB #defines en  wxDriversdll.h
+            SetupPacket.Length = longitud;           //  Ej. 0x08   wLength    Depende de Standarc Commands
+            SetupPacket.Value = valor;               // standard cmnd to USB ej: "USB_SET_ADDRESS"
 
-            bool bRegreso = FslWinusb.FslWinusb.usb_ControlTransfer(PipeInformation, ref datos, longitud, ref iValueLength);
+            bool bRegreso = FslWinusb.FslWinusb.usb_ControlTransfer(SetupPacket, ref datos, longitud, ref iValueLength);
             if (bRegreso && (longitud == iValueLength))
                 return (true);
             else
@@ -147,17 +147,17 @@ namespace FensaLix
         {
             if (!bJM60_Working)
                 return (false);
-            FslWinusb.FslWinusb.WINUSB_SETUP_PACKET PipeInformation;
+            FslWinusb.FslWinusb.WINUSB_SETUP_PACKET SetupPacket;
             UInt32 iValueLength = 0;
 
             // 0xC0 means device-to-host, vendor request, device recipient.
-            PipeInformation.RequestType = 0xc0;      // RequestType = BM_REQUEST_TYPE =    0x40; slash bm_RequestType at left (BMREQUEST_TO_DEVICE << 5) | (BMREQUEST_VENDOR << 7)
-            PipeInformation.Request = comando;       // USB Standard command ej. = 0x05    de wxDriversdll.h "USB_SET_ADDRESS"
-            PipeInformation.Index = indice;          //  definido arriba   wIndex           al puerto USB wxDriversdll.h depende de idProduct de este ejemplo el04 62 = 0x3E6 -> cuelga puerto USB #defines en  wxDriversdll.h
-            PipeInformation.Length = longitud;       //  Ej. 0x08   wLength    Depende de Standarc Commands
-            PipeInformation.Value = valor;           // standard cmnd to USB ej: "USB_SET_ADDRESS"
+            SetupPacket.RequestType = 0xc0;          // RequestType = BM_REQUEST_TYPE =    0x40; slash bm_RequestType at left (BMREQUEST_TO_DEVICE << 5) | (BMREQUEST_VENDOR << 7)
+            SetupPacket.Request = comando;           // USB Standard command ej. = 0x05    de wxDriversdll.h "USB_SET_ADDRESS"
+            SetupPacket.Index = indice;              //  definido arriba   wIndex           al puerto USB wxDriversdll.h depende de idProduct de este ejemplo el04 62 = 0x3E6 -> cuelga puerto USB #defines en  wxDriversdll.h
+            SetupPacket.Length = longitud;           //  Ej. 0x08   wLength    Depende de Standarc Commands
+            SetupPacket.Value = valor;               // standard cmnd to USB ej: "USB_SET_ADDRESS"
 
-            bool bRegreso = FslWinusb.FslWinusb.usb_ControlTransfer(PipeInformation, ref datos, longitud, ref iValueLength);
+            bool bRegreso = FslWinusb.FslWinusb.usb_ControlTransfer(SetupPacket, ref datos, longitud, ref iValueLength);
             if (bRegreso && (longitud == iValueLength))
                 return (true);
             else
