@@ -250,7 +250,7 @@ namespace FensaLix
             this.buttonProgramFromLocal2.TabIndex = 27;
             this.buttonProgramFromLocal2.Text = "Program from local";
             this.buttonProgramFromLocal2.UseVisualStyleBackColor = true;
-            this.buttonProgramFromLocal2.Click += new System.EventHandler(this.buttonProgramFromLocal);
+            this.buttonProgramFromLocal2.Click += new System.EventHandler(this.buttonProgramFromLocal2_Click);
             // 
             // groupBox1
             // 

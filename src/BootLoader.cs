@@ -918,7 +918,7 @@ namespace FensaLix
         {
         }
 
-        private void buttonProgramFromLocal(object sender, EventArgs e)
+        private void buttonProgramFromLocal2_Click(object sender, EventArgs e)
         {
             if (!functions_winusb.bJM60_Working)
             {
