@@ -937,7 +937,7 @@ namespace FensaLix
 
         private void ProgramFromString( ref string s )
         {
-            int temp;
+            int iPos;
             System.IO.MemoryStream stream = new System.IO.MemoryStream();
             System.IO.StreamWriter writer = new System.IO.StreamWriter(stream);
             writer.Write(s);
@@ -947,8 +947,8 @@ namespace FensaLix
             System.IO.StreamReader reader = new System.IO.StreamReader(stream);
 
             string firmwareLine = reader.ReadLine();
-            temp = firmwareLine.IndexOf(':');
-            firmwareLine = firmwareLine.Substring(temp + 1, firmwareLine.Length - temp - 1);
+            iPos = firmwareLine.IndexOf(':');
+            firmwareLine = firmwareLine.Substring(iPos + 1, firmwareLine.Length - iPos - 1);
             Int32 newVersion = Int32.Parse(firmwareLine);
 
             rtextboxStatus.Text = "Firware Version: " + newVersion.ToString() + '\n';
