@@ -108,9 +108,9 @@ namespace FensaLix
                     rd.ErrorMessage = "";
                 }
             }
-            catch (TimeoutException Error)
+            catch (TimeoutException exc)
             {
-                rd.ErrorMessage = Error.Message;
+                rd.ErrorMessage = exc.Message;
                 timer.Dispose();
                 rd.bSuccess = false;
             }
