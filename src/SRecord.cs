@@ -42,7 +42,7 @@ namespace FensaLix
             {
                 case "S0":
                 case "s0":
-                    type = 0;
+                    type = SREC_TYPE.S0;
                     parse(s, lineNumber);
                     // The S0 payload is read as ASCII text after parse has split it into bytes.
                     Description = Encoding.ASCII.GetString(data);
