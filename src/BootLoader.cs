@@ -218,8 +218,8 @@ namespace FensaLix
                     ini = 4272;
                 if (ini == 6144)
                     ini = 6496;
-                byte ComandoELecturaMCUMCU = 0x8F;
-                byte ComandoEscribirMCU = 0x82;
+                byte ComandoLecturaMCU = (byte)ProgrammingType.STATUS;
+                byte ComandoEscribirMCU = (byte)ProgrammingType.ERASE;
                 bOutOperacion = false;
                 int iIntentosOperacion = 0;
 
@@ -229,16 +229,15 @@ namespace FensaLix
                     System.Windows.Forms.Application.DoEvents();
                     j = 0;
 
-                    string ss = "S:" + j.ToString() + "  Dir ini: " + ini.ToString("X4") + "  Dir Fin: " + fin.ToString("X4");
                     rtextboxStatus.Text = s + "0x" + ini.ToString("X4") + "\n";
-                	if (functions_winusb.fnWinusb_ControlOut((byte)ComandoEscribirMCU, (ushort)fin, (ushort)ini, (ushort)0, txBuffer)) 
+                	if (functions_winusb.fnWinusb_ControlOut(ComandoEscribirMCU, (ushort)fin, (ushort)ini, 0, txBuffer)) 
                     {
                         while (j < 20 && !bOutOperacion)
                         {
                             System.Windows.Forms.Application.DoEvents();
-                            if (functions_winusb.fnWinusb_ControlIn(ComandoELecturaMCUMCU, (ushort)0, (ushort)0, (ushort)1, ref txBuffer))
+                            if (functions_winusb.fnWinusb_ControlIn(ComandoLecturaMCU, 0, 0, 1, ref txBuffer))
                             {
-                                if (txBuffer[0] == (byte)1)
+                                if (txBuffer[0] == 1)
                                 {
                                     bOutOperacion = true;
                                     j = 0;
@@ -314,7 +313,7 @@ namespace FensaLix
         private void subProgramMcu()
         {
             subProcesaArchivo();
-            if (fnProgramar(0x81))
+            if (fnProgramar((int)ProgrammingType.Program))
                 rtextboxStatus.Text += "  Done\n";
             else
                 rtextboxStatus.Text += "  Error\n";
@@ -324,7 +323,7 @@ namespace FensaLix
         private void subProgramMcu(string s)
         {
             txtpaso.Text = s;
-            if (fnProgramar(0x81))
+            if (fnProgramar((int)ProgrammingType.Program))
                 rtextboxStatus.Text += "  Done\n";
             else
                 rtextboxStatus.Text += "  Error\n";
@@ -356,8 +355,6 @@ namespace FensaLix
                 iOpenFileChecksum = 0;
                 linea = 0;
                 int i = 0;
-                int j, ok;
-                int iSAddr, jSAddr;
                 int DirIni = 0;
                 int DirFin = 0;
                 int nDataLength = 0;
@@ -380,7 +377,6 @@ namespace FensaLix
                             nDataLength = Convert.ToInt32(sc, 16);
                             DirFin = DirIni;
                             string sData = sLine.Substring(8, sLine.Length - 10);
-                            int limit = sData.Length / 2;
                             i = 0;
                             TxData = "";
                             while (sData.Length > 0)
@@ -398,11 +394,6 @@ namespace FensaLix
 
                                 if (i >= 8)
                                 {
-                                    iSAddr = DirIni / 256;
-                                    jSAddr = DirIni % 256;
-                                    ok = (DirFin - 1) / 256;
-
-                                    jSAddr = (DirFin - 1) % 256;
                                     txtpaso.Text += i.ToString("d2");	//longitud
                                     txtpaso.Text += DirIni.ToString("X4");	//DirIni
                                     txtpaso.Text += (DirFin - 1).ToString("X4");	//DirFin
@@ -418,10 +409,6 @@ namespace FensaLix
 
                             if (i > 0)
                             {
-                                iSAddr = DirIni / 256;
-                                jSAddr = DirIni % 256;
-                                ok = (DirFin - 1) / 256;
-                                jSAddr = (DirFin - 1) % 256;
                                 txtpaso.Text += i.ToString("d2");	//longitud
                                 txtpaso.Text += DirIni.ToString("X4");	//DirIni
                                 txtpaso.Text += (DirFin - 1).ToString("X4");	//DirFin
@@ -470,7 +457,7 @@ namespace FensaLix
             int iPos = 0;
             bool ok;
             bool bOutOperacion = false;
-            byte ComandoELecturaMCUMCU = 0x8F;
+            byte ComandoLecturaMCU = (byte)ProgrammingType.STATUS;
             int linea_actual=0;
             int intentos = 0;
             int Dir_blank = 0;
@@ -529,7 +516,7 @@ namespace FensaLix
                     System.Windows.Forms.Application.DoEvents();
                     if (Longitud < 8)
                         ok = true;
-                    if (iComando == 0x87)
+                    if (iComando == (int)ProgrammingType.VERIFY)
                         if (Dir_ini >= 0xFC00)
                         {
                             bOutOperacion = true;
@@ -540,18 +527,18 @@ namespace FensaLix
 				
                     rtextboxStatus.Text = "0x" + Dir_ini.ToString("X4");
 
-                    if (functions_winusb.fnWinusb_ControlOut((byte)iComando, (ushort)Dir_ini, (ushort)Dir_fin, (ushort)Longitud, txBuffer))
+                    if (functions_winusb.fnWinusb_ControlOut((byte)iComando, Dir_ini, Dir_fin, Longitud, txBuffer))
                     {
                         intentos = 0;
                         byte[] txBuffer1 = new byte[8];
                         while (intentos < 20 && !bOutOperacion)
 						{
                             System.Windows.Forms.Application.DoEvents();
-                            ok = functions_winusb.fnWinusb_ControlIn(ComandoELecturaMCUMCU, (ushort)0, (ushort)0, (ushort)1, ref txBuffer1);
+                            ok = functions_winusb.fnWinusb_ControlIn(ComandoLecturaMCU, 0, 0, 1, ref txBuffer1);
                             if(bDebugMode)
                                 txBuffer1[0] = 1;
                             
-                            if(ok && txBuffer1[0] == (byte)1)
+                            if(ok && txBuffer1[0] == 1)
                             {
                                 bOutOperacion = true;
                                 intentos = 0;
@@ -686,7 +673,7 @@ namespace FensaLix
 		{
 
 			subProcesaArchivo();
-            if (fnProgramar(0x87))
+            if (fnProgramar((int)ProgrammingType.VERIFY))
             {
                 rtextboxStatus.Text += "    Done\n";
             }
@@ -700,7 +687,7 @@ namespace FensaLix
         {
             txtpaso.Clear();
             txtpaso.Text = data;
-            return fnProgramar(0x87);
+            return fnProgramar((int)ProgrammingType.VERIFY);
         }
 
         private void btnChecksum_Click(System.Object sender, System.EventArgs e)
@@ -735,7 +722,7 @@ namespace FensaLix
                     if (fnChecksum(1) && iChecksumMcu == 0)
                     {
                         subProcesaArchivo();
-                        if (fnProgramar(0x87))
+                        if (fnProgramar((int)ProgrammingType.VERIFY))
                         {
                         }
                         else
@@ -773,9 +760,9 @@ namespace FensaLix
         private bool fnChecksum(int iModo)
         {
             byte[] rxBuffer = new byte[8];
-            if (functions_winusb.fnWinusb_ControlOut((byte)0x83, (ushort)iModo, (ushort)0, (ushort)0, rxBuffer))
+            if (functions_winusb.fnWinusb_ControlOut(0x83, (ushort)iModo, 0, 0, rxBuffer))
             {
-                bool ok = functions_winusb.fnWinusb_ControlIn((byte)0x83, (ushort)0, (ushort)0, (ushort)2, ref rxBuffer);
+                bool ok = functions_winusb.fnWinusb_ControlIn(0x83, 0, 0, 2, ref rxBuffer);
                 iChecksumMcu = rxBuffer[0] * 256 + rxBuffer[1];
                 return ok;
             }
@@ -872,7 +859,6 @@ namespace FensaLix
                 MessageBox.Show("Exception: " + e.Message);
                 return -1;
             }
-            System.Text.ASCIIEncoding ascEncoding = new System.Text.ASCIIEncoding();  // Declare ASCII encoding object
 
             outFile.Write("Firmware version: " + textBoxSRecSerial.Text + '\n');
   
@@ -932,7 +918,7 @@ namespace FensaLix
         {
         }
 
-        private void buttonProgramFromLocal(object sender, EventArgs e)
+        private void buttonProgramFromLocal2_Click(object sender, EventArgs e)
         {
             if (!functions_winusb.bJM60_Working)
             {
@@ -951,7 +937,7 @@ namespace FensaLix
 
         private void ProgramFromString( ref string s )
         {
-            int temp;
+            int iPos;
             System.IO.MemoryStream stream = new System.IO.MemoryStream();
             System.IO.StreamWriter writer = new System.IO.StreamWriter(stream);
             writer.Write(s);
@@ -961,8 +947,8 @@ namespace FensaLix
             System.IO.StreamReader reader = new System.IO.StreamReader(stream);
 
             string firmwareLine = reader.ReadLine();
-            temp = firmwareLine.IndexOf(':');
-            firmwareLine = firmwareLine.Substring(temp + 1, firmwareLine.Length - temp - 1);
+            iPos = firmwareLine.IndexOf(':');
+            firmwareLine = firmwareLine.Substring(iPos + 1, firmwareLine.Length - iPos - 1);
             Int32 newVersion = Int32.Parse(firmwareLine);
 
             rtextboxStatus.Text = "Firware Version: " + newVersion.ToString() + '\n';
@@ -1181,7 +1167,7 @@ namespace FensaLix
                         for (i = 0; i < 20; subPause(1), i++, labelTimeout.Text = "Time out: " + i.ToString() )
                         {
                             Array.Copy(data, buffer, 8);
-                            bRet = functions_winusb.fnWinusb_ControlIn((byte)0x8f, (ushort)0, (ushort)0, (ushort)1, ref buffer);
+                            bRet = functions_winusb.fnWinusb_ControlIn((byte)ProgrammingType.STATUS, 0, 0, 1, ref buffer);
                             if (bRet && buffer[0] == 1)
                             {
                                 i = 0;
