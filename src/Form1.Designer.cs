@@ -538,7 +538,7 @@ namespace FensaLix
             this.textBoxTest = new System.Windows.Forms.TextBox();
             this.checkBoxSPDIF = new System.Windows.Forms.CheckBox();
             this.checkBoxMuteRCAs = new System.Windows.Forms.CheckBox();
-            this.checkBoxSpifOnly = new System.Windows.Forms.CheckBox();
+            this.checkBoxSpdifOnly = new System.Windows.Forms.CheckBox();
             this.GetPassword = new System.Windows.Forms.Button();
             this.textBoxGetPass = new System.Windows.Forms.TextBox();
             this.textBoxPC_PW = new System.Windows.Forms.TextBox();
@@ -694,7 +694,7 @@ namespace FensaLix
             this.labelExFlashAddr = new System.Windows.Forms.Label();
             this.textBoxExFlashAddr = new System.Windows.Forms.TextBox();
             this.labelExFlashSize = new System.Windows.Forms.Label();
-            this.textBoxxFlashSize = new System.Windows.Forms.TextBox();
+            this.textBoxExFlashSize = new System.Windows.Forms.TextBox();
             this.buttonReadExFlash = new System.Windows.Forms.Button();
             this.buttonWrite_Block_Ex = new System.Windows.Forms.Button();
             this.buttonEraseFlash = new System.Windows.Forms.Button();
@@ -847,7 +847,7 @@ namespace FensaLix
             this.checkBoxInternalMeters = new System.Windows.Forms.CheckBox();
             this.checkBoxOutputMeters = new System.Windows.Forms.CheckBox();
             this.checkBoxSpeakerMeters = new System.Windows.Forms.CheckBox();
-            this.buttonMetersForground = new System.Windows.Forms.Button();
+            this.buttonMetersForeground = new System.Windows.Forms.Button();
             this.groupBoxStatus = new System.Windows.Forms.GroupBox();
             this.ledClip1_4 = new Led.Device.LED();
             this.label_ledClip1_4 = new System.Windows.Forms.Label();
@@ -1657,7 +1657,7 @@ namespace FensaLix
             this.tabPageExtMemory.Controls.Add(this.labelExFlashAddr);
             this.tabPageExtMemory.Controls.Add(this.textBoxExFlashAddr);
             this.tabPageExtMemory.Controls.Add(this.labelExFlashSize);
-            this.tabPageExtMemory.Controls.Add(this.textBoxxFlashSize);
+            this.tabPageExtMemory.Controls.Add(this.textBoxExFlashSize);
             this.tabPageExtMemory.Controls.Add(this.buttonReadExFlash);
             this.tabPageExtMemory.Controls.Add(this.buttonWrite_Block_Ex);
             this.tabPageExtMemory.Controls.Add(this.buttonEraseFlash);
@@ -6192,7 +6192,7 @@ namespace FensaLix
             this.groupBoxService.Controls.Add(this.textBoxTest);
             this.groupBoxService.Controls.Add(this.checkBoxSPDIF);
             this.groupBoxService.Controls.Add(this.checkBoxMuteRCAs);
-            this.groupBoxService.Controls.Add(this.checkBoxSpifOnly);
+            this.groupBoxService.Controls.Add(this.checkBoxSpdifOnly);
             this.groupBoxService.Controls.Add(this.GetPassword);
             this.groupBoxService.Controls.Add(this.textBoxGetPass);
             this.groupBoxService.Controls.Add(this.textBoxPC_PW);
@@ -6261,14 +6261,14 @@ namespace FensaLix
             this.checkBoxMuteRCAs.Text = "Mute RCAs";
             this.checkBoxMuteRCAs.UseVisualStyleBackColor = true;
             // 
-            // checkBoxSpifOnly
+            // checkBoxSpdifOnly
             // 
-            this.checkBoxSpifOnly.Location = new System.Drawing.Point(196, 112);
-            this.checkBoxSpifOnly.Name = "checkBoxSpifOnly";
-            this.checkBoxSpifOnly.Size = new System.Drawing.Size(100, 20);
-            this.checkBoxSpifOnly.TabIndex = 7;
-            this.checkBoxSpifOnly.Text = "S/PDIF only";
-            this.checkBoxSpifOnly.UseVisualStyleBackColor = true;
+            this.checkBoxSpdifOnly.Location = new System.Drawing.Point(196, 112);
+            this.checkBoxSpdifOnly.Name = "checkBoxSpdifOnly";
+            this.checkBoxSpdifOnly.Size = new System.Drawing.Size(100, 20);
+            this.checkBoxSpdifOnly.TabIndex = 7;
+            this.checkBoxSpdifOnly.Text = "S/PDIF only";
+            this.checkBoxSpdifOnly.UseVisualStyleBackColor = true;
             // 
             // GetPassword
             // 
@@ -7571,13 +7571,13 @@ namespace FensaLix
             this.labelExFlashSize.Text = "Size (bytes)";
             this.labelExFlashSize.AutoSize = true;
             // 
-            // textBoxxFlashSize
+            // textBoxExFlashSize
             // 
-            this.textBoxxFlashSize.Location = new System.Drawing.Point(740, 37);
-            this.textBoxxFlashSize.Name = "textBoxxFlashSize";
-            this.textBoxxFlashSize.Size = new System.Drawing.Size(90, 20);
-            this.textBoxxFlashSize.TabIndex = 2;
-            this.textBoxxFlashSize.Text = "512";
+            this.textBoxExFlashSize.Location = new System.Drawing.Point(740, 37);
+            this.textBoxExFlashSize.Name = "textBoxExFlashSize";
+            this.textBoxExFlashSize.Size = new System.Drawing.Size(90, 20);
+            this.textBoxExFlashSize.TabIndex = 2;
+            this.textBoxExFlashSize.Text = "512";
             // 
             // buttonReadExFlash
             // 
@@ -8785,7 +8785,7 @@ namespace FensaLix
             this.groupBoxMeters.Controls.Add(this.checkBoxInternalMeters);
             this.groupBoxMeters.Controls.Add(this.checkBoxOutputMeters);
             this.groupBoxMeters.Controls.Add(this.checkBoxSpeakerMeters);
-            this.groupBoxMeters.Controls.Add(this.buttonMetersForground);
+            this.groupBoxMeters.Controls.Add(this.buttonMetersForeground);
             this.groupBoxMeters.Location = new System.Drawing.Point(584, 596);
             this.groupBoxMeters.Name = "groupBoxMeters";
             this.groupBoxMeters.Size = new System.Drawing.Size(230, 126);
@@ -8828,14 +8828,14 @@ namespace FensaLix
             this.checkBoxSpeakerMeters.Text = "Output VU";
             this.checkBoxSpeakerMeters.UseVisualStyleBackColor = true;
             // 
-            // buttonMetersForground
+            // buttonMetersForeground
             // 
-            this.buttonMetersForground.Location = new System.Drawing.Point(12, 80);
-            this.buttonMetersForground.Name = "buttonMetersForground";
-            this.buttonMetersForground.Size = new System.Drawing.Size(204, 23);
-            this.buttonMetersForground.TabIndex = 4;
-            this.buttonMetersForground.Text = "Bring meters to front";
-            this.buttonMetersForground.UseVisualStyleBackColor = true;
+            this.buttonMetersForeground.Location = new System.Drawing.Point(12, 80);
+            this.buttonMetersForeground.Name = "buttonMetersForeground";
+            this.buttonMetersForeground.Size = new System.Drawing.Size(204, 23);
+            this.buttonMetersForeground.TabIndex = 4;
+            this.buttonMetersForeground.Text = "Bring meters to front";
+            this.buttonMetersForeground.UseVisualStyleBackColor = true;
             // 
             // groupBoxStatus
             // 
@@ -10429,7 +10429,7 @@ namespace FensaLix
             this.checkBoxInternalMeters.Click += new System.EventHandler(this.checkBoxInternalMeters_Click);
             this.checkBoxOutputMeters.Click += new System.EventHandler(this.checkBoxOutputMeters_Click);
             this.checkBoxSpeakerMeters.Click += new System.EventHandler(this.checkBoxSpeakerMeters_Click);
-            this.buttonMetersForground.Click += new System.EventHandler(this.buttonMetersForground_Click);
+            this.buttonMetersForeground.Click += new System.EventHandler(this.buttonMetersForeground_Click);
             ((System.ComponentModel.ISupportInitialize)(this.trackBarMeterTimer)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.trackBarX1Freq)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView3)).EndInit();
@@ -11098,7 +11098,7 @@ namespace FensaLix
         public System.Windows.Forms.TextBox textBoxTest;
         public System.Windows.Forms.CheckBox checkBoxSPDIF;
         public System.Windows.Forms.CheckBox checkBoxMuteRCAs;
-        public System.Windows.Forms.CheckBox checkBoxSpifOnly;
+        public System.Windows.Forms.CheckBox checkBoxSpdifOnly;
         public System.Windows.Forms.Button GetPassword;
         public System.Windows.Forms.TextBox textBoxGetPass;
         public System.Windows.Forms.TextBox textBoxPC_PW;
@@ -11254,7 +11254,7 @@ namespace FensaLix
         public System.Windows.Forms.Label labelExFlashAddr;
         public System.Windows.Forms.TextBox textBoxExFlashAddr;
         public System.Windows.Forms.Label labelExFlashSize;
-        public System.Windows.Forms.TextBox textBoxxFlashSize;
+        public System.Windows.Forms.TextBox textBoxExFlashSize;
         public System.Windows.Forms.Button buttonReadExFlash;
         public System.Windows.Forms.Button buttonWrite_Block_Ex;
         public System.Windows.Forms.Button buttonEraseFlash;
@@ -11407,7 +11407,7 @@ namespace FensaLix
         public System.Windows.Forms.CheckBox checkBoxInternalMeters;
         public System.Windows.Forms.CheckBox checkBoxOutputMeters;
         public System.Windows.Forms.CheckBox checkBoxSpeakerMeters;
-        public System.Windows.Forms.Button buttonMetersForground;
+        public System.Windows.Forms.Button buttonMetersForeground;
         public System.Windows.Forms.GroupBox groupBoxStatus;
         public Led.Device.LED ledClip1_4;
         public System.Windows.Forms.Label label_ledClip1_4;

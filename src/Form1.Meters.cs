@@ -904,7 +904,7 @@ namespace FensaLix
                     break;
             }
         }
-        private void buttonMetersForground_Click(object sender, EventArgs e)
+        private void buttonMetersForeground_Click(object sender, EventArgs e)
         {
             if (InputMeters != null)
                 InputMeters.BringToFront();

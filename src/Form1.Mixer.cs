@@ -610,7 +610,7 @@ namespace FensaLix
                 textBoxTest.Visible = true;
                 checkBoxSPDIF.Visible = true;
                 checkBoxMuteRCAs.Visible = true;
-                checkBoxSpifOnly.Visible = true;
+                checkBoxSpdifOnly.Visible = true;
                 GetPassword.Visible = true;
                 textBoxGetPass.Visible = true;
                 textBoxPC_PW.Visible = true;
@@ -628,7 +628,7 @@ namespace FensaLix
                 textBoxTest.Visible = false;
                 checkBoxSPDIF.Visible = false;
                 checkBoxMuteRCAs.Visible = false;
-                checkBoxSpifOnly.Visible = false;
+                checkBoxSpdifOnly.Visible = false;
                 GetPassword.Visible = false;
                 textBoxGetPass.Visible = false;
                 textBoxPC_PW.Visible = false;

@@ -156,7 +156,7 @@ namespace FensaLix
                 // lands in the catch.
                 s = textBoxExFlashAddr.Text.Remove(0, 2);
                 address = System.Int32.Parse(s, System.Globalization.NumberStyles.HexNumber);
-                fs = textBoxxFlashSize.Text;
+                fs = textBoxExFlashSize.Text;
                 fsize = System.Int32.Parse(fs);
             }
             catch (Exception ex)

@@ -173,7 +173,7 @@ namespace FensaLix.Tests
 
                 DataGridView ext = Get<DataGridView>(form, "dataGridView1");
                 Get<TextBox>(form, "textBoxExFlashAddr").Text = "0x002000";
-                Get<TextBox>(form, "textBoxxFlashSize").Text = "64";
+                Get<TextBox>(form, "textBoxExFlashSize").Text = "64";
                 Press(form, "buttonReadExFlash");
                 ext[1, 0].Value = "AB";
                 ext[2, 0].Value = "XY";
