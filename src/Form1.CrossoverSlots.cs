@@ -431,13 +431,13 @@ namespace FensaLix
         /// error text. Returns false and clears the error when the value is in range. The bounds
         /// themselves are accepted.
         /// </summary>
-        private bool CheckDouble(string textbox, double min, double max, TextBox tb)
+        private bool CheckDouble(string text, double min, double max, TextBox tb)
         {
             double d = 0;
 
             try
             {
-                d = double.Parse(textbox);
+                d = double.Parse(text);
                 if (d > max)
                 {
                     errorProvider1.SetError(tb, "Value must be less than " + max.ToString()); ;

@@ -389,13 +389,13 @@ namespace FensaLix
                             USB.bCommandWaiting = false;
                             labelStatus.Text = timeout.ToString();
                             Byte StateReg;
-                            int Vorsprung_var;
+                            int rawTemperature;
                             Double temperature;
 
                             StateReg = bData[1];
 
-                            Vorsprung_var = bData[2];
-                            Vorsprung_var += bData[3] << 8;
+                            rawTemperature = bData[2];
+                            rawTemperature += bData[3] << 8;
 
                             if (selectedProfile != bData[4])
                             {
@@ -422,7 +422,7 @@ namespace FensaLix
                             }
 
 
-                            temperature = ConvertTemperature(Vorsprung_var);
+                            temperature = ConvertTemperature(rawTemperature);
 
                             textBoxMCU_Temperature.Text = ((temperature + prevTemperature) / 2.0).ToString("f1") + " C";
                             prevTemperature = temperature;

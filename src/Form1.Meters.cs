@@ -310,9 +310,9 @@ namespace FensaLix
             }
             else
             {
-                int bitToReomve = (1 << tag);
-                bitToReomve = ~bitToReomve;
-                Properties.Settings.Default.PlotGain &= (byte)bitToReomve;
+                int bitToRemove = (1 << tag);
+                bitToRemove = ~bitToRemove;
+                Properties.Settings.Default.PlotGain &= (byte)bitToRemove;
             }
             if (Properties.Settings.Default.PlotGain == 0)
             {

@@ -593,9 +593,9 @@ namespace FensaLix
                 timerPulseWatchdog.Enabled = true;
                // parameters
                 
-                int esult = USB.WriteHidData1(new byte[]{0xea}, 50);
+                int result = USB.WriteHidData1(new byte[]{0xea}, 50);
 
-                if (esult == -5)
+                if (result == -5)
                 { }
 
             }
