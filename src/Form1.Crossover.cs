@@ -12,14 +12,14 @@ namespace FensaLix
     {
         private void textBoxCODEC_VOL_AIN1_Leave(object sender, EventArgs e)
         {
-            var A = (TextBox)sender;
+            var tb = (TextBox)sender;
             var d = 0.0;
             var n = 0;
             // The Tag holds the zero-based channel index used to pick the track bar.
-            var i = Int32.Parse(A.Tag.ToString());
+            var i = Int32.Parse(tb.Tag.ToString());
             try
             {
-                d = Double.Parse(A.Text);
+                d = Double.Parse(tb.Text);
                 // Track bar units are half-dB steps: -10.5 dB gives -21, and the allowed -64..+24
                 // dB range gives -128..48.
                 n = (int)(d * 2.0);
@@ -27,7 +27,7 @@ namespace FensaLix
                 // the device and the track bars untouched.
                 if ((d < -64.0 | d > 24.0))
                 {
-                    errorProviderCodec.SetError(A, "Gain must be between -64 and +24 dB");
+                    errorProviderCodec.SetError(tb, "Gain must be between -64 and +24 dB");
                     return;
                 }
 
@@ -55,11 +55,11 @@ namespace FensaLix
                     trackBarCodecIn[i].Value = n;
                 }
 
-                errorProviderCodec.SetError(A, "");
+                errorProviderCodec.SetError(tb, "");
             }
             catch (FormatException ex)
             {
-                errorProviderCodec.SetError(A, ex.Message);
+                errorProviderCodec.SetError(tb, ex.Message);
             }
         }
 
@@ -71,20 +71,20 @@ namespace FensaLix
 
         private void textBoxCODEC_VOL_AOUT1_Leave(object sender, EventArgs e)
         {
-            var A = (TextBox)sender;
+            var tb = (TextBox)sender;
             var d = 0.0;
             var n = 0;
-            var i = Int32.Parse(A.Tag.ToString());
+            var i = Int32.Parse(tb.Tag.ToString());
 
             try
             {
-                d = Double.Parse(A.Text);
+                d = Double.Parse(tb.Text);
                 // Output track bars count half-dB steps up from 0 at -127.5 dB, so 0 dB maps to
                 // 255 and -6 dB maps to 243.
                 n = (int)(255.0 + d * 2.0);
                 if ((d < -127.5 | d > 0.0))
                 {
-                    errorProviderCodec.SetError(A, "Gain must be between 0 and -127.5 dB");
+                    errorProviderCodec.SetError(tb, "Gain must be between 0 and -127.5 dB");
                     return;
                 }
 
@@ -114,11 +114,11 @@ namespace FensaLix
                     trackBarCodecOut[i].Value = n;
                 }
 
-                errorProviderCodec.SetError(A, "");
+                errorProviderCodec.SetError(tb, "");
             }
             catch (Exception ex)
             {
-                errorProviderCodec.SetError(A, ex.Message);
+                errorProviderCodec.SetError(tb, ex.Message);
             }
         }
 
@@ -242,20 +242,20 @@ namespace FensaLix
 
         private void textBoxMixIN1OUT1_Enter(object sender, EventArgs e)
         {
-            var A = (TextBox)sender;
-            var i = Int32.Parse(A.Tag.ToString());
+            var tb = (TextBox)sender;
+            var i = Int32.Parse(tb.Tag.ToString());
             // The Tag is a two-digit number: the tens digit is the 1-based input and the units
             // digit is the 1-based output. For example, 36 selects input 2, output 5 (zero-based).
-            var n = (int)(i / 10.0) - 1;
-            var l = i % 10 - 1;
+            var input = (int)(i / 10.0) - 1;
+            var output = i % 10 - 1;
 
             // While the last cell (input 5, output 7) is selected, entering another box does not
             // change the selection.
             if ((mixer.selectedInput == 5 & mixer.selectedOutput == 7))
                 return;
 
-            mixer.selectedInput = n;
-            mixer.selectedOutput = l;
+            mixer.selectedInput = input;
+            mixer.selectedOutput = output;
         }
 
         private void tabControl1_KeyDown(object sender, KeyEventArgs e)
@@ -295,13 +295,13 @@ namespace FensaLix
                     e.SuppressKeyPress = (true);
                     // The scrollbar value is the gain times -4, so Down raises the value and
                     // lowers the gain by 0.25 dB. For example, a value of 8 shows -2.00 dB.
-                    var A = PEQScrollbar[peq.selected_band].Value;
-                    A++;
+                    var position = PEQScrollbar[peq.selected_band].Value;
+                    position++;
                     // The clamp to ±96 limits the gain to ±24 dB.
-                    A = Math.Max(A, -96);
-                    A = Math.Min(A, 96);
-                    PEQScrollbar[peq.selected_band].Value = (A);
-                    n = A / -4.0;
+                    position = Math.Max(position, -96);
+                    position = Math.Min(position, 96);
+                    PEQScrollbar[peq.selected_band].Value = (position);
+                    n = position / -4.0;
                     textBoxPEQGain.Text = (n.ToString("f2"));
                     peq.Gain = (n);
                     SendEQandPlot();
@@ -310,12 +310,12 @@ namespace FensaLix
                 if ((e.KeyCode == Keys.Up))
                 {
                     e.SuppressKeyPress = (true);
-                    var A = PEQScrollbar[peq.selected_band].Value;
-                    A--;
-                    A = Math.Max(A, -96);
-                    A = Math.Min(A, 96);
-                    PEQScrollbar[peq.selected_band].Value = (A);
-                    n = A / -4.0;
+                    var position = PEQScrollbar[peq.selected_band].Value;
+                    position--;
+                    position = Math.Max(position, -96);
+                    position = Math.Min(position, 96);
+                    PEQScrollbar[peq.selected_band].Value = (position);
+                    n = position / -4.0;
                     textBoxPEQGain.Text = (n.ToString("f2"));
                     peq.Gain = (n);
                     SendEQandPlot();
@@ -647,64 +647,64 @@ namespace FensaLix
 
         private void radioButtonCH1HP_Click(object sender, EventArgs e)
         {
-            var A = (RadioButton)sender;
-            var i = Int32.Parse(A.Tag.ToString());
+            var rb = (RadioButton)sender;
+            var i = Int32.Parse(rb.Tag.ToString());
             CrossoverClick(i, 0);
             Set_groupBox_X_BackColor(0);
         }
 
         private void radioButtonCH2_Click(object sender, EventArgs e)
         {
-            var A = (RadioButton)sender;
-            var i = Int32.Parse(A.Tag.ToString());
+            var rb = (RadioButton)sender;
+            var i = Int32.Parse(rb.Tag.ToString());
             CrossoverClick(i, 1);
             Set_groupBox_X_BackColor(1);
         }
 
         private void radioButtonCH3_Click(object sender, EventArgs e)
         {
-            var A = (RadioButton)sender;
-            var i = Int32.Parse(A.Tag.ToString());
+            var rb = (RadioButton)sender;
+            var i = Int32.Parse(rb.Tag.ToString());
             CrossoverClick(i, 2);
             Set_groupBox_X_BackColor(2);
         }
 
         private void radioButtonCH4_Click(object sender, EventArgs e)
         {
-            var A = (RadioButton)sender;
-            var i = Int32.Parse(A.Tag.ToString());
+            var rb = (RadioButton)sender;
+            var i = Int32.Parse(rb.Tag.ToString());
             CrossoverClick(i, 3);
             Set_groupBox_X_BackColor(3);
         }
 
         private void radioButtonCH5_Click(object sender, EventArgs e)
         {
-            var A = (RadioButton)sender;
-            var i = Int32.Parse(A.Tag.ToString());
+            var rb = (RadioButton)sender;
+            var i = Int32.Parse(rb.Tag.ToString());
             CrossoverClick(i, 4);
             Set_groupBox_X_BackColor(4);
         }
 
         private void radioButtonCH6_Click(object sender, EventArgs e)
         {
-            var A = (RadioButton)sender;
-            var i = Int32.Parse(A.Tag.ToString());
+            var rb = (RadioButton)sender;
+            var i = Int32.Parse(rb.Tag.ToString());
             CrossoverClick(i, 5);
             Set_groupBox_X_BackColor(5);
         }
 
         private void radioButtonCH7_Click(object sender, EventArgs e)
         {
-            var A = (RadioButton)sender;
-            var i = Int32.Parse(A.Tag.ToString());
+            var rb = (RadioButton)sender;
+            var i = Int32.Parse(rb.Tag.ToString());
             CrossoverClick(i, 6);
             Set_groupBox_X_BackColor(6);
         }
 
         private void radioButtonCH8_Click(object sender, EventArgs e)
         {
-            var A = (RadioButton)sender;
-            var i = Int32.Parse(A.Tag.ToString());
+            var rb = (RadioButton)sender;
+            var i = Int32.Parse(rb.Tag.ToString());
             CrossoverClick(i, 7);
             Set_groupBox_X_BackColor(7);
         }
@@ -929,14 +929,14 @@ namespace FensaLix
 
         private void trackBarXoverLPFreq_Scroll(object sender, EventArgs e)
         {
-            var A = (TrackBar)sender;
+            var tb = (TrackBar)sender;
             crossover.Selected_XOver = crossover.SelectedChannel + 8;
-            var d = A.Value / 1000.0;
+            var d = tb.Value / 1000.0;
             var n = Math.Pow(10.0, d);
             // checkFreqLimits gets the value, box and track bar by ref. When it returns false,
             // nothing is sent.
             if ((checkFreqLimits(ref n, crossover.LP_Low[crossover.SelectedChannel],
-                crossover.LP_High[crossover.SelectedChannel], ref textBoxX2LP_Freq, ref A) == false))
+                crossover.LP_High[crossover.SelectedChannel], ref textBoxX2LP_Freq, ref tb) == false))
                 return;
             crossover.X_Freq = (float)n;
             // Below 1 kHz two decimals are shown, and from 1 kHz one decimal.
@@ -1011,8 +1011,8 @@ namespace FensaLix
 
         private void radioButtonX2HPSlope6DB_Click(object sender, EventArgs e)
         {
-            var A = (RadioButton)sender;
-            SelectX2HPSlope(Int32.Parse(A.Tag.ToString()));
+            var rb = (RadioButton)sender;
+            SelectX2HPSlope(Int32.Parse(rb.Tag.ToString()));
         }
 
         /// <summary>

@@ -99,8 +99,8 @@ namespace FensaLix
 
         private void groupBoxXCH1_Click(object sender, EventArgs e)
         {
-            var A = (Control)sender;
-            var ch = Int32.Parse(A.Tag.ToString());
+            var control = (Control)sender;
+            var ch = Int32.Parse(control.Tag.ToString());
             crossover.SelectedChannel = ch;
             Set_groupBox_X_BackColor(ch);
             UpdateCrossoverControls();
