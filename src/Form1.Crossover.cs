@@ -640,7 +640,7 @@ namespace FensaLix
                     trackBarXoverLPFreq.Focus();
                     break;
                 case 3:
-                    ((Control)verticalLabel1).Focus();
+                    verticalLabel1.Focus();
                     break;
             }
         }

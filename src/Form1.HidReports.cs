@@ -854,7 +854,7 @@ namespace FensaLix
 
             s = b - a;
 
-            double x = (double)size / (double)s.TotalMilliseconds;
+            double x = (double)size / s.TotalMilliseconds;
             toolStripTextBox1.Text = "Ms: " + s.TotalMilliseconds.ToString() + ", kB/S: " + x.ToString("F1");
             for (int i = 0; i != (size / 16); i++)
             {
@@ -968,7 +968,7 @@ namespace FensaLix
 
             s = b - a;
 
-            double x = (double)size / (double)s.TotalMilliseconds;
+            double x = (double)size / s.TotalMilliseconds;
             toolStripTextBox1.Text = "Ms: " + s.TotalMilliseconds.ToString() + ", kB/S: " + x.ToString("F1");
             for (int i = 0; i != (size / 16); i++)
             {

@@ -608,7 +608,7 @@ namespace FensaLix
             // the returned value is scaled by 100 for a scrollbar. Example: 0.5 gives 50.
             d = Utils.QToDecimal(coeff, 1, 31);
             controlText = d.ToString("f3");
-            return (int)((double)d * 100);
+            return (int)(d * 100);
         }
 		#endregion
 

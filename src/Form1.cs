@@ -70,7 +70,7 @@ namespace FensaLix
             crossoverTags = Enumerable.Repeat<int>(-1, 8).ToArray();
             ampChannelsDetected = 0xff;
 
-            pr2 = new ComputeResponse2((int)FensaLix.Properties.Settings.Default.PlotPoints);
+            pr2 = new ComputeResponse2(FensaLix.Properties.Settings.Default.PlotPoints);
 
             groupBoxXCH1.Click += new EventHandler(groupBoxXCH1_Click);
             groupBoxXCH2.Click += new EventHandler(groupBoxXCH1_Click);
@@ -87,7 +87,7 @@ namespace FensaLix
 
             tabPageEQ.BackColor = Properties.Settings.Default.ColorEqTab;
            
-            timerReadMeter.Interval = (int)Properties.Settings.Default.MeterTimer;
+            timerReadMeter.Interval = Properties.Settings.Default.MeterTimer;
             trackBarMeterTimer.Value = timerReadMeter.Interval;
             textBoxMeterMs.Text = timerReadMeter.Interval.ToString();
 
@@ -207,7 +207,7 @@ namespace FensaLix
             checkBoxPlotGainCH7.Checked = ((FensaLix.Properties.Settings.Default.PlotGain & 64) == 64);
             checkBoxPlotGainCH8.Checked = ((FensaLix.Properties.Settings.Default.PlotGain & 128) == 128);
 
-            textBoxPlotPoints.Text = ((int)(FensaLix.Properties.Settings.Default.PlotPoints)).ToString();
+            textBoxPlotPoints.Text = FensaLix.Properties.Settings.Default.PlotPoints.ToString();
 
             // create folder to store paths
             String myFolderName = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
