@@ -227,7 +227,6 @@ namespace FensaLix
         /// </summary>
         private bool checkFreqLimits(ref double freq, double low_limit, double high_limit, ref TextBox textb, ref TrackBar trackb)
         {
-            double fx = freq;
             if (freq < low_limit)
             {
                 toolStripStatusLabel1.Text = "Frequency limited by Range select: " + low_limit.ToString("f1") + "-" + high_limit.ToString("f1") + " Hz";
@@ -932,7 +931,7 @@ namespace FensaLix
         private void buttonReconnectUSB_Click(object sender, EventArgs e)
         {
             USB.ClearHidError();
-            bool bUSB =  ConnectUSB(true);
+            ConnectUSB(true);
             int err = USB.GetHidError();
             labelStatus.Text = "USB: " + err.ToString();
             USB.ClearHidError();
@@ -941,7 +940,7 @@ namespace FensaLix
         {
             
             USB.ClearHidError();
-            bool bUSB = ConnectUSB(false);
+            ConnectUSB(false);
             int err = USB.GetHidError();
              labelStatus.Text = "USB: " + err.ToString();
         }

@@ -44,7 +44,6 @@ namespace FensaLix
                 buttonWriteBlock.Update();
                 // The address box must begin with a two-character prefix such as "0x"; the first
                 // two characters are dropped before the hex parse.
-                string smyu;
                 int bAddress;
                 if (!HexAddress(textBoxMemAddress, buttonWriteBlock, out bAddress)) return;
                 iRow = dataGridView3.RowCount;
@@ -60,7 +59,6 @@ namespace FensaLix
 
                         for (i = 1; i != iColumn; i++)
                         {
-                            smyu = (string)(dataGridView3[i, j]).Value;
                             // The index assumes 16 data columns per row; with any other column
                             // count, bytes land at the wrong offsets or the index runs past the
                             // buffer, which the catch below turns into an error box.
@@ -180,7 +178,6 @@ namespace FensaLix
             buttonWrite_Block_Ex.Update();
             int j, i;
             // Same two-character prefix rule as the read path.
-            string smyu;
             int bAddress;
             if (!HexAddress(textBoxExFlashAddr, buttonWrite_Block_Ex, out bAddress)) return;
             int iRow = dataGridView1.RowCount;
@@ -194,7 +191,6 @@ namespace FensaLix
 
                     for (i = 1; i != iColumn; i++)
                     {
-                        smyu = (string)(dataGridView1[i, j]).Value;
                         // The same 16-column layout as the internal-flash grid is assumed here.
                         b[(i - 1) + j * 16] = System.Byte.Parse((string)(dataGridView1[i, j]).Value, System.Globalization.NumberStyles.AllowHexSpecifier);
                     }
@@ -326,7 +322,6 @@ namespace FensaLix
             timerGetStatus.Enabled = false;
             try
             {
-                Byte[] b = new Byte[2];
                 Byte[] d = { 0xeb };
                 USB.WriteHidData1(d, 1000);
             }
@@ -644,11 +639,9 @@ namespace FensaLix
         {
             if(bMessages)
             {
-                ArrayList al = new ArrayList();
                 foreach (TreeNode aNode in treeViewProjects.Nodes)
                 {
                     fMessages.richTextBoxMessages.AppendText("\r\n" + aNode.Text);
-                    al.Add(aNode);
                     for (int i = 0; i != aNode.Nodes.Count; i++)
                         fMessages.richTextBoxMessages.AppendText("\r\n\t" + aNode.Nodes[i].Text);
                 }

@@ -64,9 +64,7 @@ namespace FensaLix
         {
             InitializeComponent();
 
-            crossoverTags = new int[8];
-            // Every crossover tag starts at -1, not 0, as its unassigned value. The array created
-            // on the line before is replaced.
+            // Every crossover tag starts at -1, not 0, as its unassigned value.
             crossoverTags = Enumerable.Repeat<int>(-1, 8).ToArray();
             ampChannelsDetected = 0xff;
 
