@@ -211,7 +211,7 @@ namespace FensaLix
                     // Two-byte report whose first byte is 0xca, written after all blocks and the
                     // mute restore have been sent.
                     var array = new byte[2];
-                    array[0] = 0xca;
+                    array[0] = Constants.CMD_SAVE_SETTINGS;
                     USB.WriteHidData1(array, 50);
                     UpdateControls();
                     tabControl1.Focus();

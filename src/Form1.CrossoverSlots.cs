@@ -549,7 +549,7 @@ namespace FensaLix
             // Each crossover slot goes out as its own 7-byte report: command, a constant 1, slot
             // number 0..15, then module and index as big-endian 16-bit values. For example, module
             // 0xf012 with index 0x0034 on slot 9 sends d6 01 09 f0 12 00 34.
-            buf[0] = (byte)0xd6; // crossover
+            buf[0] = Constants.CMD_SET_MODULE; // crossover
             buf[1] = (byte)1;
 
             for (int i = 0; i != 16; i++)

@@ -268,11 +268,11 @@ namespace FensaLix
                     case 198:
                         break;
 
-                    case 200:
+                    case Constants.CMD_SEND_HUGE_DATA:
                         ParseRemoteData(ref bData);
                         break;
 
-                    case 19:
+                    case Constants.DSP_TO_MCV:
                         {
                             USB.bCommandWaiting = false;
                             UInt32 MCV;
@@ -320,11 +320,11 @@ namespace FensaLix
                         }
                         break;
 
-                    case 204:
+                    case Constants.CMD_ACK:
                         USB.bCommandWaiting = false;
                         break;
 
-                    case 226:
+                    case Constants.CMD_USB_TEXT_MESSAGE:
                         {
                             
                             USB.bCommandWaiting = false;
@@ -338,7 +338,7 @@ namespace FensaLix
                         }
                         break;
 
-                    case 235:       // Project list
+                    case Constants.CMD_GET_PROJECT_INFO:      // Project list
                         {
                             USB.bCommandWaiting = false;
                             treeViewProjects.Nodes.Clear();
@@ -358,7 +358,7 @@ namespace FensaLix
                         }
                         break;
 
-                    case 236:       // Project / snapshot result
+                    case Constants.CMD_SELECT_SNAPSHOT:      // Project / snapshot result
                         {
                             USB.bCommandWaiting = false;
                             if (bData[3] == 0)
@@ -383,7 +383,7 @@ namespace FensaLix
                         }
                         break;
 
-                    case 234:        //LED update
+                    case Constants.CMD_GET_STATUS:       //LED update
                         {
                             // This block updates the UI to reflect changes in the device - clip leds, temp text boxes, project select button
                             USB.bCommandWaiting = false;
@@ -503,7 +503,7 @@ namespace FensaLix
                         }
                         break;
 
-                    case 222:
+                    case Constants.CMD_GET_VERSION:
                         {
                             USB.bCommandWaiting = false;
                             string s;
@@ -534,7 +534,7 @@ namespace FensaLix
                         }
                         break;
 
-                    case 215:
+                    case Constants.CMD_POWERAMP_REG:
                         {
                             USB.bCommandWaiting = false;
                             int i;
@@ -641,7 +641,7 @@ namespace FensaLix
                         break;
 
                     //Global request meter transfer
-                    case 227:
+                    case Constants.CMD_READ_METERS:
                         {
                             USB.bCommandWaiting = false;
                             meterReadCount++;
@@ -761,21 +761,21 @@ namespace FensaLix
                 dataGridView3[0, i].Value = temp.ToString("X4");
                 switch (temp)
                 {
-                    case 0x9800:
+                    case Constants.FLASH_ULD_LOCATION:
                         dataGridView3[0, i].Style.BackColor = Color.Blue;
                         dataGridView3[0, i].Style.ForeColor = Color.White;
                         break;
-                    case 0xB600:
+                    case Constants.FLASH_CODEC_LOCATION:
                         dataGridView3[0, i].Style.BackColor = Color.Black;
                         dataGridView3[0, i].Style.ForeColor = Color.White;
                         break;
 
-                    case 0xB700:
+                    case Constants.FLASH_SPDIF_LOCATION:
                         dataGridView3[0, i].Style.BackColor = Color.Teal;
                         dataGridView3[0, i].Style.ForeColor = Color.White;
                         break;
 
-                    case 0xB800:
+                    case Constants.FLASH_CFG_LOCATION:
                         dataGridView3[0, i].Style.BackColor = Color.Red;
                         dataGridView3[0, i].Style.ForeColor = Color.White;
                         break;
@@ -789,7 +789,7 @@ namespace FensaLix
             nrPackets = (size + packetSize - 1) / packetSize;     // the last one may be partial
             Byte[] cmd = new Byte[16];
 
-            cmd[0] = 248;
+            cmd[0] = Constants.CMD_GET_MEMORY_BLOCK;
             cmd[1] = (Byte)address;
             cmd[2] = (Byte)(address >> 8);
             cmd[3] = (Byte)(address >> 16);
@@ -837,7 +837,7 @@ namespace FensaLix
 
                 bcnt++;
 
-                if (bData[0] == 248)
+                if (bData[0] == Constants.CMD_GET_MEMORY_BLOCK)
                 {
                     Array.Copy(bData, 1, block, packetSize * nPackets, Math.Min(packetSize, size - packetSize * nPackets));
                     nPackets++;
@@ -907,7 +907,7 @@ namespace FensaLix
             nrPackets = (size + packetSize - 1) / packetSize;     // the last one may be partial
             Byte[] cmd = new Byte[16];
 
-            cmd[0] = 244;
+            cmd[0] = Constants.CMD_GET_MEMORY_BLOCK_EX;
             cmd[1] = (Byte)address;
             cmd[2] = (Byte)(address >> 8);
             cmd[3] = (Byte)(address >> 16);
@@ -951,7 +951,7 @@ namespace FensaLix
 
                 statusStrip1.Update();
 
-                if (bData[0] == 244)
+                if (bData[0] == Constants.CMD_GET_MEMORY_BLOCK_EX)
                 {
                     Array.Copy(bData, 1, block, packetSize * nPackets, Math.Min(packetSize, size - packetSize * nPackets));
                     nPackets++;
@@ -1032,7 +1032,7 @@ namespace FensaLix
             for (p = 0; p != totalNr; p++)
             {
 
-                bData[0] = 252;
+                bData[0] = Constants.CMD_SET_MEMORY_BLOCK;
                 bData[1] = (Byte)FlashAddress;
                 bData[2] = (Byte)(FlashAddress >> 8);
                 bData[3] = 60;
@@ -1058,7 +1058,7 @@ namespace FensaLix
             last = size % 60;
             if (last > 0 && ret != 0)
             {
-                bData[0] = 252;
+                bData[0] = Constants.CMD_SET_MEMORY_BLOCK;
                 bData[1] = (Byte)FlashAddress;
                 bData[2] = (Byte)(FlashAddress >> 8);
                 bData[3] = (Byte)last;

@@ -172,7 +172,7 @@ namespace FensaLix
             if (MessageBox.Show("Do you really want to reset the remote to factory defautls?", "Warning", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
                 byte[] wBuffer = new byte[1];
-                wBuffer[0] = 205;
+                wBuffer[0] = Constants.CMD_RE_INIT;
                 USB.WriteHidData1(wBuffer, 2000);
             }
         }
@@ -670,7 +670,7 @@ namespace FensaLix
             byte[] buffer = new byte[3];
             timerReadMeter.Enabled = false;
 
-            buffer[0] = 227;
+            buffer[0] = Constants.CMD_READ_METERS;
             buffer[1] = WhichMeter;
             switch (WhichMeter)
             {
@@ -947,7 +947,7 @@ namespace FensaLix
         private void buttonSaveSettings_Click(object sender, EventArgs e)
         {
             byte[] buffer = new byte[2];
-            buffer[0] = 202;
+            buffer[0] = Constants.CMD_SAVE_SETTINGS;
             USB.WriteHidData1(buffer, 50);
         }
         private void knobControlMixIN1OUT1_Scroll(object sender, ScrollEventArgs e)
@@ -1013,7 +1013,7 @@ namespace FensaLix
             timerReadMeter.Enabled = false;
             Thread.Sleep(550);  // wait for read data timeout in read thread.
             byte[] buffer = new byte[1];
-            buffer[0] = 201;
+            buffer[0] = Constants.CMD_SYNC_SETTINGS;
             USB.WriteHidData1(buffer, 150);
         }
         private void buttonSyncLocal_Click(object sender, EventArgs e)
@@ -1041,14 +1041,14 @@ namespace FensaLix
                     buttonSyncLocal.Enabled = false;
                     toolStripProgressBar2.Maximum = 100;
                     toolStripProgressBar2.Value = 0;
-                    buffer[0] = 201;
+                    buffer[0] = Constants.CMD_SYNC_SETTINGS;
                     buffer[1] = 0;
                     USB.WriteHidData1(buffer, 150);
                     break;
                 case 1:
                     timerStateMachine.Interval = 100;
                     timerState = 4;
-                    buffer[0] = 201;
+                    buffer[0] = Constants.CMD_SYNC_SETTINGS;
                     buffer[1] = 1;
                     USB.WriteHidData1(buffer, 150);
                     toolStripProgressBar2.Value = 50;
@@ -1056,7 +1056,7 @@ namespace FensaLix
                 case 4:
                     timerStateMachine.Interval = 1000;
                     timerState = 5;
-                    buffer[0] = 201;  
+                    buffer[0] = Constants.CMD_SYNC_SETTINGS;  
                     buffer[1] = 4;
                     USB.WriteHidData1(buffer, 150);
                     toolStripProgressBar2.Value = 75;

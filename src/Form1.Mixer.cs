@@ -828,7 +828,7 @@ namespace FensaLix
             }
             byte[] buffer = new byte[3];
             // Command 209 selects a profile. The third byte stays 0.
-            buffer[0] = 209;
+            buffer[0] = Constants.CMD_SELECT_PROFILE;
             buffer[1] = (byte)profile;
             USB.WriteHidData1(buffer, 1000);
         }
@@ -913,7 +913,7 @@ namespace FensaLix
         private void TimedMute(int muteTime)
         {
             byte[] buffer = new byte[3];
-            buffer[0] = 0xD2;
+            buffer[0] = Constants.CMD_TIMED_MUTE;
             buffer[1] = (byte)(muteTime >> 8);
             buffer[2] = (byte)muteTime;
             USB.WriteHidData1(buffer, 150);
@@ -928,7 +928,7 @@ namespace FensaLix
         private void buttonTestProfile_Click(object sender, EventArgs e)
         {
             byte[] buffer = new byte[3];
-            buffer[0] = 209;
+            buffer[0] = Constants.CMD_SELECT_PROFILE;
             // Sends the typed profile number without the 0..3 check. Text that is not a byte
             // throws here.
             buffer[1] = byte.Parse(textBoxTestProfile.Text);

@@ -90,10 +90,10 @@ namespace FensaLix
 
             Byte[] d = new Byte[64];  // datagram
 
-            d[0] = 0xfe;  // erase block
+            d[0] = Constants.CMD_ERASE_PAGE;  // erase block
             // Pages are 512 bytes apart; the loop covers 38912 up to, but not including, 65024,
             // which is 51 pages.
-            for (i = 38912; i < 65024; i += 512)
+            for (i = Constants.FLASH_ULD_LOCATION; i < 65024; i += 512)
             {
                 // The page address goes out little-endian in bytes 1 and 2; the loop never exceeds
                 // 16 bits.
@@ -250,7 +250,7 @@ namespace FensaLix
             {
                 // Packet layout: command, 24-bit little-endian flash address in bytes 1..3, byte
                 // count in byte 4, payload from byte 5. That is 5 + 59 = 64, the full datagram.
-                d[0] = 0xf3;  // Write 59 bytes
+                d[0] = Constants.CMD_SET_MEMORY_BLOCK_EX;  // Write 59 bytes
                 d[1] = (Byte)(FlashAddress);
                 d[2] = (Byte)(FlashAddress >> 8);
                 d[3] = (Byte)(FlashAddress >> 16);
@@ -276,7 +276,7 @@ namespace FensaLix
             if (lastpacket > 0)
             {
 
-                d[0] = 0xf3;  // Write 59 bytes
+                d[0] = Constants.CMD_SET_MEMORY_BLOCK_EX;  // Write 59 bytes
                 d[1] = (Byte)(FlashAddress);
                 d[2] = (Byte)(FlashAddress >> 8);
                 d[3] = (Byte)(FlashAddress >> 16);
@@ -308,7 +308,7 @@ namespace FensaLix
         {
             Byte[] d = new Byte[64];  // datagram
 
-            d[0] = 0xf2;
+            d[0] = Constants.CMD_CHIP_ERASE_EX;
             USB.WriteHidData1(d, 1000);
             // Reads the block back right after the erase command so the grid shows the new flash
             // contents.
@@ -322,7 +322,7 @@ namespace FensaLix
             timerGetStatus.Enabled = false;
             try
             {
-                Byte[] d = { 0xeb };
+                Byte[] d = { Constants.CMD_GET_PROJECT_INFO };
                 USB.WriteHidData1(d, 1000);
             }
             catch (Exception ex)
@@ -353,7 +353,7 @@ namespace FensaLix
 
 					// Command 0xEC followed by the project index and snapshot index, both taken
 					// from their tree positions.
-					byte[] b = { 0x0EC, (byte)iProj, (byte)iSIx };
+					byte[] b = { Constants.CMD_SELECT_SNAPSHOT, (byte)iProj, (byte)iSIx };
 					USB.WriteHidData1(b, 1000);
 				}
 			}
@@ -478,7 +478,7 @@ namespace FensaLix
             if (radioButtonFS_48.Checked)
             {
                 Byte[] d = new Byte[64];
-                d[0] = 0xe5;  // Sample rate
+                d[0] = Constants.CMD_SET_FS_FREQ;  // Sample rate
                 d[1] = 0;     // 48 kHz    
                 // Byte 1 selects the rate: 0 for 48 kHz, 1 for 96 kHz, 2 for 192 kHz.
                 USB.WriteHidData1(d, 150);
@@ -490,7 +490,7 @@ namespace FensaLix
             if (radioButtonFS_96.Checked)
             {
                 Byte[] d = new Byte[64];
-                d[0] = 0xe5;  // Sample rate
+                d[0] = Constants.CMD_SET_FS_FREQ;  // Sample rate
                 d[1] = 1;     // 96 kHz    
                 USB.WriteHidData1(d, 150);
             }
@@ -502,7 +502,7 @@ namespace FensaLix
             if (radioButtonFS_192.Checked)
             {
                 Byte[] d = new Byte[64];
-                d[0] = 0xe5;  // Sample rate
+                d[0] = Constants.CMD_SET_FS_FREQ;  // Sample rate
                 d[1] = 2;     // 192 kHz    
                 USB.WriteHidData1(d, 150);
             }
@@ -530,7 +530,7 @@ namespace FensaLix
                 try
                 {
                     // Returns 0 once the device is found again.
-                    if (USB.EnumerateHidDevices(9119, 3) == 0)
+                    if (USB.EnumerateHidDevices(Constants.ZentevoVendorID, Constants.HIDDeviceID) == 0)
                     {
                         notify = 0;
                         toolStripTextBox1.Text = "Connected";
@@ -588,7 +588,7 @@ namespace FensaLix
                 timerPulseWatchdog.Enabled = true;
                // parameters
                 
-                int result = USB.WriteHidData1(new byte[]{0xea}, 50);
+                int result = USB.WriteHidData1(new byte[]{Constants.CMD_GET_STATUS}, 50);
 
                 if (result == -5)
                 { }
@@ -660,14 +660,14 @@ namespace FensaLix
 		private void buttonGetVersion_Click(object sender, EventArgs e)
 		{
 			labelVersion.Text = "Waitin...";
-			USB.WriteHidData1(new byte[]{0xde}, 150);
+			USB.WriteHidData1(new byte[]{Constants.CMD_GET_VERSION}, 150);
 		}
 
         private void checkBoxUSB_Messages_CheckedChanged(object sender, EventArgs e)
         {
             Byte[] d = new Byte[3];  // datagram
 
-            d[0] = 0xdd;  //enable USB messages
+            d[0] = Constants.CMD_DEBUG_PORTS;  //enable USB messages
             // One packet carries both flags: byte 1 for USB messages and byte 2 for COM messages.
             if (checkBoxUSB_Messages.Checked)
                 d[1] = (Byte)1;
@@ -682,12 +682,12 @@ namespace FensaLix
 
         private void buttonResetDSP_Click(object sender, EventArgs e)
         {
-            USB.WriteHidData1(new byte[]{0xdb}, 150);  //Reset DSP
+            USB.WriteHidData1(new byte[]{Constants.CMD_RESET_DSP}, 150);  //Reset DSP
         }
 
         private void buttonNewProject_Click(object sender, EventArgs e)
         {
-            USB.WriteHidData1(new byte[]{0xda}, 1000);  //New Project
+            USB.WriteHidData1(new byte[]{Constants.CMD_NEW_PROJECT}, 1000);  //New Project
         }
 
         private void listBoxNormalization_SelectedIndexChanged(object sender, EventArgs e)
@@ -805,7 +805,7 @@ namespace FensaLix
         private void checkBoxPowerAmpStandby_CheckedChanged(object sender, EventArgs e)
         {
             Byte[] d = new Byte[64];
-            d[0] = 0xe4;
+            d[0] = Constants.CMD_SET_POWER_AMP;
             // The byte is inverted: 0 means standby is checked and 1 means it is not.
             d[1] = checkBoxPowerAmpStandby.Checked ? (byte)0x00 : (byte)0x01;
             USB.WriteHidData1(d, 250);
@@ -823,14 +823,14 @@ namespace FensaLix
                 return;
             toolStripStatusLabel1.Text = "";
             toolStripStatusLabel1.ForeColor = Color.DarkGreen;
-            USB.WriteHidData1(new byte[]{0xe4, 4}, 150);
+            USB.WriteHidData1(new byte[]{Constants.CMD_SET_POWER_AMP, 4}, 150);
         }
 
         private void buttonDiagnostics_Click(object sender, EventArgs e)
         {
             if (checkStandby())
                 return;
-            USB.WriteHidData1(new byte[]{0xe4, 8}, 2000);
+            USB.WriteHidData1(new byte[]{Constants.CMD_SET_POWER_AMP, 8}, 2000);
 
         }
 
@@ -838,14 +838,14 @@ namespace FensaLix
         {
             if (checkStandby())
                 return;
-            USB.WriteHidData1(new byte[]{0xe4, 9}, 250);
+            USB.WriteHidData1(new byte[]{Constants.CMD_SET_POWER_AMP, 9}, 250);
         }
 
         private void buttonHI_Z_Click(object sender, EventArgs e)
         {
             if (checkStandby())
                 return;
-            USB.WriteHidData1(new byte[] { 0xe4, 10 }, 250);
+            USB.WriteHidData1(new byte[] { Constants.CMD_SET_POWER_AMP, 10 }, 250);
         }
 
         private bool checkStandby()
@@ -866,7 +866,7 @@ namespace FensaLix
         {
             if (checkStandby())
                 return;
-            USB.WriteHidData1(new byte[] { 0xe4, 11 }, 250);
+            USB.WriteHidData1(new byte[] { Constants.CMD_SET_POWER_AMP, 11 }, 250);
         }
 
         private void AutoDisable()
@@ -874,7 +874,7 @@ namespace FensaLix
             if (checkStandby())
                 return;
             
-            USB.WriteHidData1(new byte[] { 0xe4, 12 }, 250);
+            USB.WriteHidData1(new byte[] { Constants.CMD_SET_POWER_AMP, 12 }, 250);
             ledSpeaker1.ColorOn = Color.Wheat;
             ledSpeaker2.ColorOn = Color.Wheat;
             ledSpeaker3.ColorOn = Color.Wheat;
@@ -897,7 +897,7 @@ namespace FensaLix
             if (checkStandby())
                 return;
             byte[] d = new byte[4];
-            d[0] = 0xe4;
+            d[0] = Constants.CMD_SET_POWER_AMP;
             d[1] = 5;
             RadioButton r = (RadioButton)sender;
             // The packet is sent on every change of the checked button; note that checkStandby
@@ -953,7 +953,7 @@ namespace FensaLix
             // Command 0xE4 with sub-commands 13, 14 or 15, chosen by the Tag index 0 to 2. Any
             // other Tag sends sub-command 0.
             byte[] b = new byte[2];
-            b[0] = 0xe4;
+            b[0] = Constants.CMD_SET_POWER_AMP;
             switch (ix)
             {
                 case 0:

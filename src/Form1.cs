@@ -281,7 +281,7 @@ namespace FensaLix
 
             // At startup the device is told to stop streaming data, waiting up to 150 for the
             // write.
-            USB.WriteHidData1(new byte[] { 0xde }, 150); // turn off the constant data stream at start up
+            USB.WriteHidData1(new byte[] { Constants.CMD_GET_VERSION }, 150); // turn off the constant data stream at start up
         }
         
         /************************************
@@ -628,7 +628,7 @@ namespace FensaLix
                     split = line.Split(delimiters);
 
                     // hard code cfg address
-                    FB.FlashAddress = 0xB800;
+                    FB.FlashAddress = Constants.FLASH_CFG_LOCATION;
 
                     // The second field of the header line is a hex count of 32-bit words; it is
                     // stored first, then halved because each following line carries two words in
@@ -656,7 +656,7 @@ namespace FensaLix
         private bool ULDFileToFlashLog(string FileName)
         {
             FB.Init();
-            FB.FlashAddress = 0x9800;
+            FB.FlashAddress = Constants.FLASH_ULD_LOCATION;
             Utils.retries = 0;
             string line = "";
             char[] delimiters = new char[] { ',' };
@@ -772,7 +772,7 @@ namespace FensaLix
 
                     }
                     //Write FB to flash
-                    FB.FlashAddress = 0xB600; //Hard code the user general params
+                    FB.FlashAddress = Constants.FLASH_CODEC_LOCATION; //Hard code the user general params
                     ret = WriteBlock(FB.FlashAddress, ref FB.buff, FB.BuffIndex);
                     if (ret == false) return false;
                     //end of block of general parameters
@@ -791,7 +791,7 @@ namespace FensaLix
 
                     }
                     //Write FB to flash
-                    FB.FlashAddress = 0xB700; //Hard code the user general global tags
+                    FB.FlashAddress = Constants.FLASH_SPDIF_LOCATION; //Hard code the user general global tags
                     ret = WriteBlock(FB.FlashAddress, ref FB.buff, FB.BuffIndex);
                     if (ret == false) return false;
                 }
@@ -856,7 +856,7 @@ namespace FensaLix
             int retVal = 0;
             if (bOpen)
             {
-                try { retVal = USB.EnumerateHidDevices(0x239f, 0x0003); }
+                try { retVal = USB.EnumerateHidDevices(Constants.ZentevoVendorID, Constants.HIDDeviceID); }
                 catch (Exception ex) { MessageBox.Show(ex.Message, "EnumerateHidDevices()"); return false; }
 
                 if (retVal != 0)
