@@ -689,7 +689,7 @@ namespace FensaLix
         private bool FlashBufferToFlash()
         {
             int blockCount;
-            byte[] buff64k = new byte[64];
+            byte[] buff64 = new byte[64];
             bool ret;
             int addr = FB.FlashAddress;
             
@@ -709,8 +709,8 @@ namespace FensaLix
 
                 // Each pass copies a full 64 bytes from the buffer regardless of BuffIndex, so
                 // FB.buff must be at least blockCount * 64 bytes long or Array.Copy throws.
-                Array.Copy(FB.buff, i * 64, buff64k, 0, 64);
-                ret = Utils.WriteBuffToFlash(addr, ref buff64k);
+                Array.Copy(FB.buff, i * 64, buff64, 0, 64);
+                ret = Utils.WriteBuffToFlash(addr, ref buff64);
                 addr += 64;
 
                 // The first failed block stops the loop; blocks already written stay in flash and
