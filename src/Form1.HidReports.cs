@@ -107,9 +107,7 @@ namespace FensaLix
                     checkBoxCODEC_VOL_IN_TANDEM.Checked = false;
                     for (int i = 0; i != 6; i++)
                     {
-                        SByte sb;
-                        sb = (sbyte)st.CODEC_1_AIN[i];
-                        d = sb / 2.0;
+                        d = (sbyte)st.CODEC_1_AIN[i] / 2.0;
                         codec.inputGain[i] = d;
                     }
 
@@ -163,9 +161,7 @@ namespace FensaLix
 
                     for (int i = 0; i != 8; i++)
                     {
-                        Double dd1;
-                        dd1 = Utils.QToDecimal(st.dsp_delay.delay[i], 15, 17);
-                        delay.delays[i] = dd1;
+                        delay.delays[i] = Utils.QToDecimal(st.dsp_delay.delay[i], 15, 17);
                         
                     }
 
@@ -313,9 +309,7 @@ namespace FensaLix
                                 fDiag.buttonGet.Enabled = true;
                                 fDiag.toolStripStatusLabel1.Text = toolStripStatusLabel1.Text;
                                 fDiag.toolStripStatusLabel1.ForeColor = toolStripStatusLabel1.ForeColor;
-                                Double d1;
-                                d1 = Utils.QToDecimal(Value, 1, 31);
-                                fDiag.textBoxDouble.Text = d1.ToString("f5");
+                                fDiag.textBoxDouble.Text = Utils.QToDecimal(Value, 1, 31).ToString("f5");
                             }
                         }
                         break;
