@@ -64,13 +64,11 @@ namespace FensaLix
         {
             InitializeComponent();
 
-            crossoverTags = new int[8];
-            // Every crossover tag starts at -1, not 0, as its unassigned value. The array created
-            // on the line before is replaced.
+            // Every crossover tag starts at -1, not 0, as its unassigned value.
             crossoverTags = Enumerable.Repeat<int>(-1, 8).ToArray();
             ampChannelsDetected = 0xff;
 
-            pr2 = new ComputeResponse2((int)FensaLix.Properties.Settings.Default.PlotPoints);
+            pr2 = new ComputeResponse2(FensaLix.Properties.Settings.Default.PlotPoints);
 
             groupBoxXCH1.Click += new EventHandler(groupBoxXCH1_Click);
             groupBoxXCH2.Click += new EventHandler(groupBoxXCH1_Click);
@@ -87,7 +85,7 @@ namespace FensaLix
 
             tabPageEQ.BackColor = Properties.Settings.Default.ColorEqTab;
            
-            timerReadMeter.Interval = (int)Properties.Settings.Default.MeterTimer;
+            timerReadMeter.Interval = Properties.Settings.Default.MeterTimer;
             trackBarMeterTimer.Value = timerReadMeter.Interval;
             textBoxMeterMs.Text = timerReadMeter.Interval.ToString();
 
@@ -207,7 +205,7 @@ namespace FensaLix
             checkBoxPlotGainCH7.Checked = ((FensaLix.Properties.Settings.Default.PlotGain & 64) == 64);
             checkBoxPlotGainCH8.Checked = ((FensaLix.Properties.Settings.Default.PlotGain & 128) == 128);
 
-            textBoxPlotPoints.Text = ((int)(FensaLix.Properties.Settings.Default.PlotPoints)).ToString();
+            textBoxPlotPoints.Text = FensaLix.Properties.Settings.Default.PlotPoints.ToString();
 
             // create folder to store paths
             String myFolderName = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
@@ -283,7 +281,7 @@ namespace FensaLix
 
             // At startup the device is told to stop streaming data, waiting up to 150 for the
             // write.
-            USB.WriteHidData1(new byte[] { 0xde }, 150); // turn off the constant data stream at start up
+            USB.WriteHidData1(new byte[] { Constants.CMD_GET_VERSION }, 150); // turn off the constant data stream at start up
         }
         
         /************************************
@@ -630,7 +628,7 @@ namespace FensaLix
                     split = line.Split(delimiters);
 
                     // hard code cfg address
-                    FB.FlashAddress = 0xB800;
+                    FB.FlashAddress = Constants.FLASH_CFG_LOCATION;
 
                     // The second field of the header line is a hex count of 32-bit words; it is
                     // stored first, then halved because each following line carries two words in
@@ -658,7 +656,7 @@ namespace FensaLix
         private bool ULDFileToFlashLog(string FileName)
         {
             FB.Init();
-            FB.FlashAddress = 0x9800;
+            FB.FlashAddress = Constants.FLASH_ULD_LOCATION;
             Utils.retries = 0;
             string line = "";
             char[] delimiters = new char[] { ',' };
@@ -691,7 +689,7 @@ namespace FensaLix
         private bool FlashBufferToFlash()
         {
             int blockCount;
-            byte[] buff64k = new byte[64];
+            byte[] buff64 = new byte[64];
             bool ret;
             int addr = FB.FlashAddress;
             
@@ -711,8 +709,8 @@ namespace FensaLix
 
                 // Each pass copies a full 64 bytes from the buffer regardless of BuffIndex, so
                 // FB.buff must be at least blockCount * 64 bytes long or Array.Copy throws.
-                Array.Copy(FB.buff, i * 64, buff64k, 0, 64);
-                ret = Utils.WriteBuffToFlash(addr, ref buff64k);
+                Array.Copy(FB.buff, i * 64, buff64, 0, 64);
+                ret = Utils.WriteBuffToFlash(addr, ref buff64);
                 addr += 64;
 
                 // The first failed block stops the loop; blocks already written stay in flash and
@@ -774,7 +772,7 @@ namespace FensaLix
 
                     }
                     //Write FB to flash
-                    FB.FlashAddress = 0xB600; //Hard code the user general params
+                    FB.FlashAddress = Constants.FLASH_CODEC_LOCATION; //Hard code the user general params
                     ret = WriteBlock(FB.FlashAddress, ref FB.buff, FB.BuffIndex);
                     if (ret == false) return false;
                     //end of block of general parameters
@@ -793,7 +791,7 @@ namespace FensaLix
 
                     }
                     //Write FB to flash
-                    FB.FlashAddress = 0xB700; //Hard code the user general global tags
+                    FB.FlashAddress = Constants.FLASH_SPDIF_LOCATION; //Hard code the user general global tags
                     ret = WriteBlock(FB.FlashAddress, ref FB.buff, FB.BuffIndex);
                     if (ret == false) return false;
                 }
@@ -858,7 +856,7 @@ namespace FensaLix
             int retVal = 0;
             if (bOpen)
             {
-                try { retVal = USB.EnumerateHidDevices(0x239f, 0x0003); }
+                try { retVal = USB.EnumerateHidDevices(Constants.ZentevoVendorID, Constants.HIDDeviceID); }
                 catch (Exception ex) { MessageBox.Show(ex.Message, "EnumerateHidDevices()"); return false; }
 
                 if (retVal != 0)

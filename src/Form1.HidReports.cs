@@ -107,9 +107,7 @@ namespace FensaLix
                     checkBoxCODEC_VOL_IN_TANDEM.Checked = false;
                     for (int i = 0; i != 6; i++)
                     {
-                        SByte sb;
-                        sb = (sbyte)st.CODEC_1_AIN[i];
-                        d = sb / 2.0;
+                        d = (sbyte)st.CODEC_1_AIN[i] / 2.0;
                         codec.inputGain[i] = d;
                     }
 
@@ -163,9 +161,7 @@ namespace FensaLix
 
                     for (int i = 0; i != 8; i++)
                     {
-                        Double dd1;
-                        dd1 = Utils.QToDecimal(st.dsp_delay.delay[i], 15, 17);
-                        delay.delays[i] = dd1;
+                        delay.delays[i] = Utils.QToDecimal(st.dsp_delay.delay[i], 15, 17);
                         
                     }
 
@@ -268,11 +264,11 @@ namespace FensaLix
                     case 198:
                         break;
 
-                    case 200:
+                    case Constants.CMD_SEND_HUGE_DATA:
                         ParseRemoteData(ref bData);
                         break;
 
-                    case 19:
+                    case Constants.DSP_TO_MCV:
                         {
                             USB.bCommandWaiting = false;
                             UInt32 MCV;
@@ -313,18 +309,16 @@ namespace FensaLix
                                 fDiag.buttonGet.Enabled = true;
                                 fDiag.toolStripStatusLabel1.Text = toolStripStatusLabel1.Text;
                                 fDiag.toolStripStatusLabel1.ForeColor = toolStripStatusLabel1.ForeColor;
-                                Double d1;
-                                d1 = Utils.QToDecimal(Value, 1, 31);
-                                fDiag.textBoxDouble.Text = d1.ToString("f5");
+                                fDiag.textBoxDouble.Text = Utils.QToDecimal(Value, 1, 31).ToString("f5");
                             }
                         }
                         break;
 
-                    case 204:
+                    case Constants.CMD_ACK:
                         USB.bCommandWaiting = false;
                         break;
 
-                    case 226:
+                    case Constants.CMD_USB_TEXT_MESSAGE:
                         {
                             
                             USB.bCommandWaiting = false;
@@ -338,7 +332,7 @@ namespace FensaLix
                         }
                         break;
 
-                    case 235:       // Project list
+                    case Constants.CMD_GET_PROJECT_INFO:      // Project list
                         {
                             USB.bCommandWaiting = false;
                             treeViewProjects.Nodes.Clear();
@@ -358,7 +352,7 @@ namespace FensaLix
                         }
                         break;
 
-                    case 236:       // Project / snapshot result
+                    case Constants.CMD_SELECT_SNAPSHOT:      // Project / snapshot result
                         {
                             USB.bCommandWaiting = false;
                             if (bData[3] == 0)
@@ -383,19 +377,19 @@ namespace FensaLix
                         }
                         break;
 
-                    case 234:        //LED update
+                    case Constants.CMD_GET_STATUS:       //LED update
                         {
                             // This block updates the UI to reflect changes in the device - clip leds, temp text boxes, project select button
                             USB.bCommandWaiting = false;
                             labelStatus.Text = timeout.ToString();
                             Byte StateReg;
-                            int Vorsprung_var;
+                            int rawTemperature;
                             Double temperature;
 
                             StateReg = bData[1];
 
-                            Vorsprung_var = bData[2];
-                            Vorsprung_var += bData[3] << 8;
+                            rawTemperature = bData[2];
+                            rawTemperature += bData[3] << 8;
 
                             if (selectedProfile != bData[4])
                             {
@@ -422,7 +416,7 @@ namespace FensaLix
                             }
 
 
-                            temperature = ConvertTemperature(Vorsprung_var);
+                            temperature = ConvertTemperature(rawTemperature);
 
                             textBoxMCU_Temperature.Text = ((temperature + prevTemperature) / 2.0).ToString("f1") + " C";
                             prevTemperature = temperature;
@@ -503,7 +497,7 @@ namespace FensaLix
                         }
                         break;
 
-                    case 222:
+                    case Constants.CMD_GET_VERSION:
                         {
                             USB.bCommandWaiting = false;
                             string s;
@@ -534,7 +528,7 @@ namespace FensaLix
                         }
                         break;
 
-                    case 215:
+                    case Constants.CMD_POWERAMP_REG:
                         {
                             USB.bCommandWaiting = false;
                             int i;
@@ -641,7 +635,7 @@ namespace FensaLix
                         break;
 
                     //Global request meter transfer
-                    case 227:
+                    case Constants.CMD_READ_METERS:
                         {
                             USB.bCommandWaiting = false;
                             meterReadCount++;
@@ -761,21 +755,21 @@ namespace FensaLix
                 dataGridView3[0, i].Value = temp.ToString("X4");
                 switch (temp)
                 {
-                    case 0x9800:
+                    case Constants.FLASH_ULD_LOCATION:
                         dataGridView3[0, i].Style.BackColor = Color.Blue;
                         dataGridView3[0, i].Style.ForeColor = Color.White;
                         break;
-                    case 0xB600:
+                    case Constants.FLASH_CODEC_LOCATION:
                         dataGridView3[0, i].Style.BackColor = Color.Black;
                         dataGridView3[0, i].Style.ForeColor = Color.White;
                         break;
 
-                    case 0xB700:
+                    case Constants.FLASH_SPDIF_LOCATION:
                         dataGridView3[0, i].Style.BackColor = Color.Teal;
                         dataGridView3[0, i].Style.ForeColor = Color.White;
                         break;
 
-                    case 0xB800:
+                    case Constants.FLASH_CFG_LOCATION:
                         dataGridView3[0, i].Style.BackColor = Color.Red;
                         dataGridView3[0, i].Style.ForeColor = Color.White;
                         break;
@@ -789,7 +783,7 @@ namespace FensaLix
             nrPackets = (size + packetSize - 1) / packetSize;     // the last one may be partial
             Byte[] cmd = new Byte[16];
 
-            cmd[0] = 248;
+            cmd[0] = Constants.CMD_GET_MEMORY_BLOCK;
             cmd[1] = (Byte)address;
             cmd[2] = (Byte)(address >> 8);
             cmd[3] = (Byte)(address >> 16);
@@ -837,7 +831,7 @@ namespace FensaLix
 
                 bcnt++;
 
-                if (bData[0] == 248)
+                if (bData[0] == Constants.CMD_GET_MEMORY_BLOCK)
                 {
                     Array.Copy(bData, 1, block, packetSize * nPackets, Math.Min(packetSize, size - packetSize * nPackets));
                     nPackets++;
@@ -854,7 +848,7 @@ namespace FensaLix
 
             s = b - a;
 
-            double x = (double)size / (double)s.TotalMilliseconds;
+            double x = (double)size / s.TotalMilliseconds;
             toolStripTextBox1.Text = "Ms: " + s.TotalMilliseconds.ToString() + ", kB/S: " + x.ToString("F1");
             for (int i = 0; i != (size / 16); i++)
             {
@@ -907,7 +901,7 @@ namespace FensaLix
             nrPackets = (size + packetSize - 1) / packetSize;     // the last one may be partial
             Byte[] cmd = new Byte[16];
 
-            cmd[0] = 244;
+            cmd[0] = Constants.CMD_GET_MEMORY_BLOCK_EX;
             cmd[1] = (Byte)address;
             cmd[2] = (Byte)(address >> 8);
             cmd[3] = (Byte)(address >> 16);
@@ -951,7 +945,7 @@ namespace FensaLix
 
                 statusStrip1.Update();
 
-                if (bData[0] == 244)
+                if (bData[0] == Constants.CMD_GET_MEMORY_BLOCK_EX)
                 {
                     Array.Copy(bData, 1, block, packetSize * nPackets, Math.Min(packetSize, size - packetSize * nPackets));
                     nPackets++;
@@ -968,7 +962,7 @@ namespace FensaLix
 
             s = b - a;
 
-            double x = (double)size / (double)s.TotalMilliseconds;
+            double x = (double)size / s.TotalMilliseconds;
             toolStripTextBox1.Text = "Ms: " + s.TotalMilliseconds.ToString() + ", kB/S: " + x.ToString("F1");
             for (int i = 0; i != (size / 16); i++)
             {
@@ -1032,7 +1026,7 @@ namespace FensaLix
             for (p = 0; p != totalNr; p++)
             {
 
-                bData[0] = 252;
+                bData[0] = Constants.CMD_SET_MEMORY_BLOCK;
                 bData[1] = (Byte)FlashAddress;
                 bData[2] = (Byte)(FlashAddress >> 8);
                 bData[3] = 60;
@@ -1058,7 +1052,7 @@ namespace FensaLix
             last = size % 60;
             if (last > 0 && ret != 0)
             {
-                bData[0] = 252;
+                bData[0] = Constants.CMD_SET_MEMORY_BLOCK;
                 bData[1] = (Byte)FlashAddress;
                 bData[2] = (Byte)(FlashAddress >> 8);
                 bData[3] = (Byte)last;

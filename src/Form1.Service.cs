@@ -44,7 +44,6 @@ namespace FensaLix
                 buttonWriteBlock.Update();
                 // The address box must begin with a two-character prefix such as "0x"; the first
                 // two characters are dropped before the hex parse.
-                string smyu;
                 int bAddress;
                 if (!HexAddress(textBoxMemAddress, buttonWriteBlock, out bAddress)) return;
                 iRow = dataGridView3.RowCount;
@@ -60,7 +59,6 @@ namespace FensaLix
 
                         for (i = 1; i != iColumn; i++)
                         {
-                            smyu = (string)(dataGridView3[i, j]).Value;
                             // The index assumes 16 data columns per row; with any other column
                             // count, bytes land at the wrong offsets or the index runs past the
                             // buffer, which the catch below turns into an error box.
@@ -92,10 +90,10 @@ namespace FensaLix
 
             Byte[] d = new Byte[64];  // datagram
 
-            d[0] = 0xfe;  // erase block
+            d[0] = Constants.CMD_ERASE_PAGE;  // erase block
             // Pages are 512 bytes apart; the loop covers 38912 up to, but not including, 65024,
             // which is 51 pages.
-            for (i = 38912; i < 65024; i += 512)
+            for (i = Constants.FLASH_ULD_LOCATION; i < 65024; i += 512)
             {
                 // The page address goes out little-endian in bytes 1 and 2; the loop never exceeds
                 // 16 bits.
@@ -156,7 +154,7 @@ namespace FensaLix
                 // lands in the catch.
                 s = textBoxExFlashAddr.Text.Remove(0, 2);
                 address = System.Int32.Parse(s, System.Globalization.NumberStyles.HexNumber);
-                fs = textBoxxFlashSize.Text;
+                fs = textBoxExFlashSize.Text;
                 fsize = System.Int32.Parse(fs);
             }
             catch (Exception ex)
@@ -180,7 +178,6 @@ namespace FensaLix
             buttonWrite_Block_Ex.Update();
             int j, i;
             // Same two-character prefix rule as the read path.
-            string smyu;
             int bAddress;
             if (!HexAddress(textBoxExFlashAddr, buttonWrite_Block_Ex, out bAddress)) return;
             int iRow = dataGridView1.RowCount;
@@ -194,7 +191,6 @@ namespace FensaLix
 
                     for (i = 1; i != iColumn; i++)
                     {
-                        smyu = (string)(dataGridView1[i, j]).Value;
                         // The same 16-column layout as the internal-flash grid is assumed here.
                         b[(i - 1) + j * 16] = System.Byte.Parse((string)(dataGridView1[i, j]).Value, System.Globalization.NumberStyles.AllowHexSpecifier);
                     }
@@ -254,7 +250,7 @@ namespace FensaLix
             {
                 // Packet layout: command, 24-bit little-endian flash address in bytes 1..3, byte
                 // count in byte 4, payload from byte 5. That is 5 + 59 = 64, the full datagram.
-                d[0] = 0xf3;  // Write 59 bytes
+                d[0] = Constants.CMD_SET_MEMORY_BLOCK_EX;  // Write 59 bytes
                 d[1] = (Byte)(FlashAddress);
                 d[2] = (Byte)(FlashAddress >> 8);
                 d[3] = (Byte)(FlashAddress >> 16);
@@ -280,7 +276,7 @@ namespace FensaLix
             if (lastpacket > 0)
             {
 
-                d[0] = 0xf3;  // Write 59 bytes
+                d[0] = Constants.CMD_SET_MEMORY_BLOCK_EX;  // Write 59 bytes
                 d[1] = (Byte)(FlashAddress);
                 d[2] = (Byte)(FlashAddress >> 8);
                 d[3] = (Byte)(FlashAddress >> 16);
@@ -312,7 +308,7 @@ namespace FensaLix
         {
             Byte[] d = new Byte[64];  // datagram
 
-            d[0] = 0xf2;
+            d[0] = Constants.CMD_CHIP_ERASE_EX;
             USB.WriteHidData1(d, 1000);
             // Reads the block back right after the erase command so the grid shows the new flash
             // contents.
@@ -326,8 +322,7 @@ namespace FensaLix
             timerGetStatus.Enabled = false;
             try
             {
-                Byte[] b = new Byte[2];
-                Byte[] d = { 0xeb };
+                Byte[] d = { Constants.CMD_GET_PROJECT_INFO };
                 USB.WriteHidData1(d, 1000);
             }
             catch (Exception ex)
@@ -358,7 +353,7 @@ namespace FensaLix
 
 					// Command 0xEC followed by the project index and snapshot index, both taken
 					// from their tree positions.
-					byte[] b = { 0x0EC, (byte)iProj, (byte)iSIx };
+					byte[] b = { Constants.CMD_SELECT_SNAPSHOT, (byte)iProj, (byte)iSIx };
 					USB.WriteHidData1(b, 1000);
 				}
 			}
@@ -483,7 +478,7 @@ namespace FensaLix
             if (radioButtonFS_48.Checked)
             {
                 Byte[] d = new Byte[64];
-                d[0] = 0xe5;  // Sample rate
+                d[0] = Constants.CMD_SET_FS_FREQ;  // Sample rate
                 d[1] = 0;     // 48 kHz    
                 // Byte 1 selects the rate: 0 for 48 kHz, 1 for 96 kHz, 2 for 192 kHz.
                 USB.WriteHidData1(d, 150);
@@ -495,7 +490,7 @@ namespace FensaLix
             if (radioButtonFS_96.Checked)
             {
                 Byte[] d = new Byte[64];
-                d[0] = 0xe5;  // Sample rate
+                d[0] = Constants.CMD_SET_FS_FREQ;  // Sample rate
                 d[1] = 1;     // 96 kHz    
                 USB.WriteHidData1(d, 150);
             }
@@ -507,7 +502,7 @@ namespace FensaLix
             if (radioButtonFS_192.Checked)
             {
                 Byte[] d = new Byte[64];
-                d[0] = 0xe5;  // Sample rate
+                d[0] = Constants.CMD_SET_FS_FREQ;  // Sample rate
                 d[1] = 2;     // 192 kHz    
                 USB.WriteHidData1(d, 150);
             }
@@ -535,7 +530,7 @@ namespace FensaLix
                 try
                 {
                     // Returns 0 once the device is found again.
-                    if (USB.EnumerateHidDevices(9119, 3) == 0)
+                    if (USB.EnumerateHidDevices(Constants.ZentevoVendorID, Constants.HIDDeviceID) == 0)
                     {
                         notify = 0;
                         toolStripTextBox1.Text = "Connected";
@@ -593,9 +588,9 @@ namespace FensaLix
                 timerPulseWatchdog.Enabled = true;
                // parameters
                 
-                int esult = USB.WriteHidData1(new byte[]{0xea}, 50);
+                int result = USB.WriteHidData1(new byte[]{Constants.CMD_GET_STATUS}, 50);
 
-                if (esult == -5)
+                if (result == -5)
                 { }
 
             }
@@ -608,7 +603,7 @@ namespace FensaLix
             // the returned value is scaled by 100 for a scrollbar. Example: 0.5 gives 50.
             d = Utils.QToDecimal(coeff, 1, 31);
             controlText = d.ToString("f3");
-            return (int)((double)d * 100);
+            return (int)(d * 100);
         }
 		#endregion
 
@@ -644,11 +639,9 @@ namespace FensaLix
         {
             if(bMessages)
             {
-                ArrayList al = new ArrayList();
                 foreach (TreeNode aNode in treeViewProjects.Nodes)
                 {
                     fMessages.richTextBoxMessages.AppendText("\r\n" + aNode.Text);
-                    al.Add(aNode);
                     for (int i = 0; i != aNode.Nodes.Count; i++)
                         fMessages.richTextBoxMessages.AppendText("\r\n\t" + aNode.Nodes[i].Text);
                 }
@@ -667,14 +660,14 @@ namespace FensaLix
 		private void buttonGetVersion_Click(object sender, EventArgs e)
 		{
 			labelVersion.Text = "Waitin...";
-			USB.WriteHidData1(new byte[]{0xde}, 150);
+			USB.WriteHidData1(new byte[]{Constants.CMD_GET_VERSION}, 150);
 		}
 
         private void checkBoxUSB_Messages_CheckedChanged(object sender, EventArgs e)
         {
             Byte[] d = new Byte[3];  // datagram
 
-            d[0] = 0xdd;  //enable USB messages
+            d[0] = Constants.CMD_DEBUG_PORTS;  //enable USB messages
             // One packet carries both flags: byte 1 for USB messages and byte 2 for COM messages.
             if (checkBoxUSB_Messages.Checked)
                 d[1] = (Byte)1;
@@ -689,12 +682,12 @@ namespace FensaLix
 
         private void buttonResetDSP_Click(object sender, EventArgs e)
         {
-            USB.WriteHidData1(new byte[]{0xdb}, 150);  //Reset DSP
+            USB.WriteHidData1(new byte[]{Constants.CMD_RESET_DSP}, 150);  //Reset DSP
         }
 
         private void buttonNewProject_Click(object sender, EventArgs e)
         {
-            USB.WriteHidData1(new byte[]{0xda}, 1000);  //New Project
+            USB.WriteHidData1(new byte[]{Constants.CMD_NEW_PROJECT}, 1000);  //New Project
         }
 
         private void listBoxNormalization_SelectedIndexChanged(object sender, EventArgs e)
@@ -812,7 +805,7 @@ namespace FensaLix
         private void checkBoxPowerAmpStandby_CheckedChanged(object sender, EventArgs e)
         {
             Byte[] d = new Byte[64];
-            d[0] = 0xe4;
+            d[0] = Constants.CMD_SET_POWER_AMP;
             // The byte is inverted: 0 means standby is checked and 1 means it is not.
             d[1] = checkBoxPowerAmpStandby.Checked ? (byte)0x00 : (byte)0x01;
             USB.WriteHidData1(d, 250);
@@ -830,14 +823,14 @@ namespace FensaLix
                 return;
             toolStripStatusLabel1.Text = "";
             toolStripStatusLabel1.ForeColor = Color.DarkGreen;
-            USB.WriteHidData1(new byte[]{0xe4, 4}, 150);
+            USB.WriteHidData1(new byte[]{Constants.CMD_SET_POWER_AMP, 4}, 150);
         }
 
         private void buttonDiagnostics_Click(object sender, EventArgs e)
         {
             if (checkStandby())
                 return;
-            USB.WriteHidData1(new byte[]{0xe4, 8}, 2000);
+            USB.WriteHidData1(new byte[]{Constants.CMD_SET_POWER_AMP, 8}, 2000);
 
         }
 
@@ -845,14 +838,14 @@ namespace FensaLix
         {
             if (checkStandby())
                 return;
-            USB.WriteHidData1(new byte[]{0xe4, 9}, 250);
+            USB.WriteHidData1(new byte[]{Constants.CMD_SET_POWER_AMP, 9}, 250);
         }
 
         private void buttonHI_Z_Click(object sender, EventArgs e)
         {
             if (checkStandby())
                 return;
-            USB.WriteHidData1(new byte[] { 0xe4, 10 }, 250);
+            USB.WriteHidData1(new byte[] { Constants.CMD_SET_POWER_AMP, 10 }, 250);
         }
 
         private bool checkStandby()
@@ -873,7 +866,7 @@ namespace FensaLix
         {
             if (checkStandby())
                 return;
-            USB.WriteHidData1(new byte[] { 0xe4, 11 }, 250);
+            USB.WriteHidData1(new byte[] { Constants.CMD_SET_POWER_AMP, 11 }, 250);
         }
 
         private void AutoDisable()
@@ -881,7 +874,7 @@ namespace FensaLix
             if (checkStandby())
                 return;
             
-            USB.WriteHidData1(new byte[] { 0xe4, 12 }, 250);
+            USB.WriteHidData1(new byte[] { Constants.CMD_SET_POWER_AMP, 12 }, 250);
             ledSpeaker1.ColorOn = Color.Wheat;
             ledSpeaker2.ColorOn = Color.Wheat;
             ledSpeaker3.ColorOn = Color.Wheat;
@@ -904,7 +897,7 @@ namespace FensaLix
             if (checkStandby())
                 return;
             byte[] d = new byte[4];
-            d[0] = 0xe4;
+            d[0] = Constants.CMD_SET_POWER_AMP;
             d[1] = 5;
             RadioButton r = (RadioButton)sender;
             // The packet is sent on every change of the checked button; note that checkStandby
@@ -960,7 +953,7 @@ namespace FensaLix
             // Command 0xE4 with sub-commands 13, 14 or 15, chosen by the Tag index 0 to 2. Any
             // other Tag sends sub-command 0.
             byte[] b = new byte[2];
-            b[0] = 0xe4;
+            b[0] = Constants.CMD_SET_POWER_AMP;
             switch (ix)
             {
                 case 0:
