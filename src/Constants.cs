@@ -40,7 +40,7 @@ namespace FensaLix
         public const byte CMD_BACKDOOR = 0xC4;
         public const byte CMD_SET_BOOT_LOADER = 0xC5;
         public const byte CMD_SET_GUI_PROFILE = 0xC6;
-        public const byte CMD_SELECT_CODEX_MUX  = 0xC7;
+        public const byte CMD_SELECT_CODEC_MUX  = 0xC7;
         public const byte CMD_SEND_HUGE_DATA = 0xC8;
         public const byte CMD_SYNC_SETTINGS = 0xC9;
         public const byte CMD_SAVE_SETTINGS = 0xCA;
@@ -129,7 +129,7 @@ namespace FensaLix
         /// <summary>
         /// Two vendor IDs are kept so units with either ID can be found.
         /// </summary>
-        public const ushort ZentevoMicorcipVendorID = 0x04D8;//Old Microchip Defaults
+        public const ushort ZentevoMicrochipVendorID = 0x04D8;//Old Microchip Defaults
         public const ushort ZentevoVendorID = 0x239F; //Our New Vendor ID
 
         public const ushort CounterDeviceID = 0xFE15; //Our Device ID
