@@ -54,7 +54,7 @@ namespace FensaLix
         public void SendInputGain(double gain, int channel)
         {
             byte[] data = new byte[64];
-            data[0] = 0xE8;
+            data[0] = Constants.CMD_CODEC_AIN;
 
         }
 
@@ -83,7 +83,7 @@ namespace FensaLix
         {
             bMP3 = bSelect;
             byte[] data = new byte[2];
-            data[0] = 0xC7;
+            data[0] = Constants.CMD_SELECT_CODEC_MUX;
             if (bSelect) data[1] = 1;
             else data[1] = 0;
             USB.WriteHidData1(data, 100);
@@ -96,7 +96,7 @@ namespace FensaLix
             int igain = (int)(gain * 2.0);
 
             byte[] data = new byte[3];
-            data[0] = 0xE8;
+            data[0] = Constants.CMD_CODEC_AIN;
             data[2] = (byte)igain;
             if (tandem)
             {
@@ -126,7 +126,7 @@ namespace FensaLix
             
 
             byte[] data = new byte[3];
-            data[0] = 0xE7;
+            data[0] = Constants.CMD_CODEC_AOUT;
             data[2] = (byte)(255 - igain);
             if (tandem)
             {
@@ -145,13 +145,13 @@ namespace FensaLix
         public void SendMute()
         {
 
-            USB.WriteHidData1(new byte[] { 0xD0, Mute }, 150);
+            USB.WriteHidData1(new byte[] { Constants.CMD_MUTE_CODEC, Mute }, 150);
         }
 
         public void Send_AM_Master_Gain()
         {
             byte[] packet = new byte[6];
-            packet[0] = 0xCF;
+            packet[0] = Constants.CMD_SET_AM;
             // The master gain is held in decibels and converted to a linear factor before
             // quantising, so 6.0 becomes about 1.995.
             double AM_gain = System.Math.Pow(10.0, AM_MasterGain / 20);
@@ -177,7 +177,7 @@ namespace FensaLix
         {
             uint qAM_Trim;
             byte[] packet = new byte[6];
-            packet[0] = 0xCF;
+            packet[0] = Constants.CMD_SET_AM;
             // Channel 8 sends the value of trim 0 under index 8, since AM_Trim holds only entries
             // 0..7.
             if (channel == 8)

@@ -263,7 +263,7 @@ namespace FensaLix
         {
             byte[] X_Out = new byte[17];
 
-            X_Out[0] = 0xd8;
+            X_Out[0] = Constants.CMD_FILTER_TRANSPOSED_CHAN;
             byte[] b = new byte[4];
             float_union Freq;
             Freq.uiFreq = 0;
@@ -314,7 +314,7 @@ namespace FensaLix
         {
             byte[] X_Out = new byte[64];
 
-            X_Out[0] = 0xd9;
+            X_Out[0] = Constants.CMD_FILTER_TRANSPOSED;
             byte[] b = new byte[4];
             float_union Freq;
             Freq.uiFreq = 0;

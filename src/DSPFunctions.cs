@@ -78,7 +78,7 @@ namespace FensaLix
 
             // Unlike the other overloads, this one sends only the low byte of module and a fixed
             // first byte instead of a command parameter.
-            msg[i++] = 0xDC;
+            msg[i++] = Constants.CMD_SET_MULTIPLE_DSP_REG;
             msg[i++] = (byte)module;
             msg[i++] = (byte)(index>>8);
             msg[i++] = (byte)(index);

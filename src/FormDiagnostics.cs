@@ -31,7 +31,7 @@ namespace FensaLix
 
 				uint Index = uint.Parse(Utils.RemoveHex(textBoxMCVIndex.Text), System.Globalization.NumberStyles.HexNumber);
 
-				DSPFunctions.GetLong(19, ID, Index);
+				DSPFunctions.GetLong(Constants.DSP_TO_MCV, ID, Index);
 			}
 			catch (Exception ex)
 			{
@@ -47,7 +47,7 @@ namespace FensaLix
 				uint ID = uint.Parse(Utils.RemoveHex(textBoxMCVModule.Text), System.Globalization.NumberStyles.HexNumber);
 				uint Index = uint.Parse(Utils.RemoveHex(textBoxMCVIndex.Text), System.Globalization.NumberStyles.HexNumber);
 
-				bool ok = DSPFunctions.SendLong((byte)18, ID, Index, Value);
+				bool ok = DSPFunctions.SendLong(Constants.MCV_TO_DSP, ID, Index, Value);
 			}
 			catch (Exception ex)
 			{
