@@ -53,7 +53,7 @@ namespace FensaLix
 
         public void SendInputGain(double gain, int channel)
         {
-            byte[] data = new byte[64];
+            byte[] data = new byte[Constants.USB_PACKET_SIZE];
             data[0] = Constants.CMD_CODEC_AIN;
 
         }

@@ -312,7 +312,7 @@ namespace FensaLix
         public void XOver(double freq, double Q, double Gain, 
                             uint sampleRate, ushort module, ushort index, bool bypass)
         {
-            byte[] X_Out = new byte[64];
+            byte[] X_Out = new byte[Constants.USB_PACKET_SIZE];
 
             X_Out[0] = Constants.CMD_FILTER_TRANSPOSED;
             byte[] b = new byte[4];

@@ -17,8 +17,8 @@ namespace FensaLix
         /// <summary>
         /// 65 bytes per buffer, one more than the 64-byte message built in SendLong.
         /// </summary>
-        public static byte[] read_array = new byte[65];
-        public static byte[] write_array = new byte[65];
+        public static byte[] read_array = new byte[Constants.PACKET_SIZE];
+        public static byte[] write_array = new byte[Constants.PACKET_SIZE];
 
         
 
@@ -71,7 +71,7 @@ namespace FensaLix
 
         public static bool SendLong(uint module, uint index, uint[] data)
         {
-            int length = 64;
+            int length = Constants.USB_PACKET_SIZE;
             int i = 0;
             ushort checksum = 0;
             byte[] msg = new byte[length];

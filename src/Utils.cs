@@ -152,7 +152,7 @@ namespace FensaLix
         /// </summary>
         public static bool ReadI2C(byte device, byte map, ref byte data)
         {
-            byte[] reply = new byte[64];
+            byte[] reply = new byte[Constants.USB_PACKET_SIZE];
             if (!SendAndWait(new byte[] { Constants.CMD_GET_I2C, device, map }, Constants.CMD_GET_I2C, ref reply))
                 return false;
             data = reply[3];
@@ -169,11 +169,11 @@ namespace FensaLix
         /// </summary>
         public static bool WriteBuffToFlash(int address, ref byte[] buff64)
         {
-            byte[] reply = new byte[64];
+            byte[] reply = new byte[Constants.USB_PACKET_SIZE];
             for (int offset = 0; offset < 64; offset += 60)
             {
                 int n = Math.Min(60, 64 - offset);
-                byte[] packet = new byte[64];
+                byte[] packet = new byte[Constants.USB_PACKET_SIZE];
                 packet[0] = Constants.CMD_SET_MEMORY_BLOCK;
                 packet[1] = (byte)(address + offset);
                 packet[2] = (byte)((address + offset) >> 8);
