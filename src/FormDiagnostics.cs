@@ -113,10 +113,9 @@ namespace FensaLix
                 byte device = byte.Parse(Utils.RemoveHex(textBoxDevice.Text), System.Globalization.NumberStyles.HexNumber);
                 byte map = byte.Parse(Utils.RemoveHex(textBoxMAP.Text), System.Globalization.NumberStyles.HexNumber);
                 byte data = byte.Parse(Utils.RemoveHex(textBoxDataI2C_Set.Text), System.Globalization.NumberStyles.HexNumber);
-				bool fail = Utils.WriteI2C(device, map, data);
+				bool ok = Utils.WriteI2C(device, map, data);
 
-                // A true result from WriteI2C is treated as success.
-                if (fail == false)
+                if (ok == false)
                 {
                     toolStripStatusLabel1.Text = "WriteI2C() failed";
                     toolStripStatusLabel1.ForeColor = System.Drawing.Color.Red;
@@ -148,9 +147,9 @@ namespace FensaLix
                 byte device = byte.Parse(Utils.RemoveHex(textBoxDevice.Text), System.Globalization.NumberStyles.HexNumber);
                 byte map = byte.Parse(Utils.RemoveHex(textBoxMAP.Text), System.Globalization.NumberStyles.HexNumber);
 
-                bool fail = Utils.ReadI2C(device, map, ref dataRead);
+                bool ok = Utils.ReadI2C(device, map, ref dataRead);
 
-                if (fail == false)
+                if (ok == false)
                 {
                     toolStripStatusLabel1.Text = "ReadI2C() failed";
                     toolStripStatusLabel1.ForeColor = System.Drawing.Color.Red;
