@@ -127,23 +127,23 @@ namespace FensaLix
                 this.chart1.Series["Amplitude_7"].Points.Clear();
                 this.chart1.Series["Amplitude_8"].Points.Clear();
                 this.chart1.Series["Phase"].Points.Clear();
-                for (int i = 0; i < (int)datapoints; i++)
+                for (int i = 0; i < datapoints; i++)
                 {
-                    if ((bPlot & (System.Byte)0x01) == 0x01)
+                    if ((bPlot & 0x01) == 0x01)
                         this.chart1.Series["Amplitude_1"].Points.AddXY(xval[i], Gain1[0,i]);
-                    if ((bPlot & (System.Byte)0x02) == 0x02)
+                    if ((bPlot & 0x02) == 0x02)
                         this.chart1.Series["Amplitude_2"].Points.AddXY(xval[i], Gain1[1,i]);
-                    if ((bPlot & (System.Byte)0x04) == 0x04)
+                    if ((bPlot & 0x04) == 0x04)
                         this.chart1.Series["Amplitude_3"].Points.AddXY(xval[i], Gain1[2, i]);
-                    if ((bPlot & (System.Byte)0x08) == 0x08)
+                    if ((bPlot & 0x08) == 0x08)
                         this.chart1.Series["Amplitude_4"].Points.AddXY(xval[i], Gain1[3, i]);
-                    if ((bPlot & (System.Byte)0x10) == 0x10)
+                    if ((bPlot & 0x10) == 0x10)
                         this.chart1.Series["Amplitude_5"].Points.AddXY(xval[i], Gain1[4, i]);
-                    if ((bPlot & (System.Byte)0x20) == 0x20)
+                    if ((bPlot & 0x20) == 0x20)
                         this.chart1.Series["Amplitude_6"].Points.AddXY(xval[i], Gain1[5, i]);
-                    if ((bPlot & (System.Byte)0x40) == 0x40)
+                    if ((bPlot & 0x40) == 0x40)
                         this.chart1.Series["Amplitude_7"].Points.AddXY(xval[i], Gain1[6, i]);
-                    if ((bPlot & (System.Byte)0x80) == 0x80)
+                    if ((bPlot & 0x80) == 0x80)
                         this.chart1.Series["Amplitude_8"].Points.AddXY(xval[i], Gain1[7, i]);
 
 
@@ -211,7 +211,7 @@ namespace FensaLix
                 double xValue;
                 int i;
                 int yPixel;
-                if ((bPlot & (System.Byte)0x01) == (System.Byte)0x01) 
+                if ((bPlot & 0x01) == 0x01) 
                 {
                     yValue = chart1.ChartAreas["ChartArea_1"].AxisY.PixelPositionToValue(y);
                     xValue = chart1.ChartAreas["ChartArea_1"].AxisX.PixelPositionToValue(x);

@@ -64,10 +64,6 @@ namespace FensaLix
 
         public Crossover()
         {
-            XOver_Module = new int[16];
-            XOver_Index = new int[16];
-
-
             XOver_Module	= new int[16];
             XOver_Index	= new int[16];
             XOver_Freq = new double[16];
@@ -264,7 +260,7 @@ namespace FensaLix
             byte[] X_Out = new byte[17];
 
             X_Out[0] = Constants.CMD_FILTER_TRANSPOSED_CHAN;
-            byte[] b = new byte[4];
+            byte[] b;
             float_union Freq;
             Freq.uiFreq = 0;
             Freq.fFreq = 0;
@@ -315,7 +311,7 @@ namespace FensaLix
             byte[] X_Out = new byte[Constants.USB_PACKET_SIZE];
 
             X_Out[0] = Constants.CMD_FILTER_TRANSPOSED;
-            byte[] b = new byte[4];
+            byte[] b;
             float_union Freq;
             Freq.uiFreq = 0;
             Freq.fFreq = 0;

@@ -40,7 +40,6 @@ namespace FensaLix
         private void radioButtonSyncToDSP8_Click(object sender, EventArgs e)
         {
             RadioButton rb = (RadioButton)sender;
-            int n = int.Parse(rb.Tag.ToString());
             retVal = int.Parse(rb.Tag.ToString());
         }
 

@@ -47,7 +47,7 @@ namespace FensaLix
 				uint ID = uint.Parse(Utils.RemoveHex(textBoxMCVModule.Text), System.Globalization.NumberStyles.HexNumber);
 				uint Index = uint.Parse(Utils.RemoveHex(textBoxMCVIndex.Text), System.Globalization.NumberStyles.HexNumber);
 
-				bool ok = DSPFunctions.SendLong(Constants.MCV_TO_DSP, ID, Index, Value);
+				DSPFunctions.SendLong(Constants.MCV_TO_DSP, ID, Index, Value);
 			}
 			catch (Exception ex)
 			{

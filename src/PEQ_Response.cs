@@ -26,7 +26,7 @@ namespace FensaLix
 
             // j*omega for 20 Hz at a sample rate of 48 kHz, giving z = e^(j*omega).
             Complex freq = new Complex(0, (2.0*Math.PI*20)/DspSampleRate);
-            Complex z_temp = new Complex(0, 0);
+            Complex z_temp;
             z_1 = new Complex[points];
             z_2 = new Complex[points];
             for (int i = 0; i != points; i++)
@@ -70,11 +70,8 @@ namespace FensaLix
         /// </summary>
         public Complex Transfer(ref double[] x, ref double[] y, int index)
         {
-                Complex numerator;
-
-                numerator = ((y[0]) + y[1] * z_1[index] + y[2] * z_2[index]);
-                Complex result = numerator / (1.0 + x[0] * z_1[index] + x[1] * z_2[index]);
-                return (result);
+            Complex numerator = y[0] + y[1] * z_1[index] + y[2] * z_2[index];
+            return numerator / (1.0 + x[0] * z_1[index] + x[1] * z_2[index]);
 
         }
     }
