@@ -161,16 +161,16 @@ namespace FensaLix
             }
         }
         /// <summary>
-        /// Both fields share the same four bytes, so setting fFreq and then reading uiFreq gives
+        /// Both fields share the same four bytes, so setting fValue and then reading uiValue gives
         /// the IEEE 754 bit pattern of the float.
         /// </summary>
         [StructLayout(LayoutKind.Explicit)]
         private struct float_union
         {
             [FieldOffset(0)]
-            public uint uiFreq;
+            public uint uiValue;
             [FieldOffset(0)]
-            public float fFreq;
+            public float fValue;
         }
 
         /// <summary>
@@ -261,20 +261,20 @@ namespace FensaLix
 
             X_Out[0] = Constants.CMD_FILTER_TRANSPOSED_CHAN;
             byte[] b;
-            float_union Freq;
-            Freq.uiFreq = 0;
-            Freq.fFreq = 0;
+            float_union bits;
+            bits.uiValue = 0;
+            bits.fValue = 0;
 
-            Freq.fFreq = (float)freq;
-            b = Utils.UintToByteArray(Freq.uiFreq);
+            bits.fValue = (float)freq;
+            b = Utils.UintToByteArray(bits.uiValue);
             Array.Copy(b, 0, X_Out, 1, 4);
 
-            Freq.fFreq = (float)Q;
-            b = Utils.UintToByteArray(Freq.uiFreq);
+            bits.fValue = (float)Q;
+            b = Utils.UintToByteArray(bits.uiValue);
             Array.Copy(b, 0, X_Out, 5, 4);
 
-            Freq.fFreq = (float)Gain;
-            b = Utils.UintToByteArray(Freq.uiFreq);
+            bits.fValue = (float)Gain;
+            b = Utils.UintToByteArray(bits.uiValue);
             Array.Copy(b, 0, X_Out, 9, 4);
 
             // Channel, order and type are cut to one byte, so values above 255 wrap.
@@ -312,33 +312,33 @@ namespace FensaLix
 
             X_Out[0] = Constants.CMD_FILTER_TRANSPOSED;
             byte[] b;
-            float_union Freq;
-            Freq.uiFreq = 0;
-            Freq.fFreq = 0;
+            float_union bits;
+            bits.uiValue = 0;
+            bits.fValue = 0;
 
-            Freq.fFreq = (float)freq;
-            b = Utils.UintToByteArray(Freq.uiFreq);
+            bits.fValue = (float)freq;
+            b = Utils.UintToByteArray(bits.uiValue);
             Array.Copy(b, 0, X_Out, 1, 4);
 
-            Freq.fFreq = (float)Q;
-            b = Utils.UintToByteArray(Freq.uiFreq);
+            bits.fValue = (float)Q;
+            b = Utils.UintToByteArray(bits.uiValue);
             Array.Copy(b, 0, X_Out, 5, 4);
 
-            Freq.fFreq = (float)Gain;
-            b = Utils.UintToByteArray(Freq.uiFreq);
+            bits.fValue = (float)Gain;
+            b = Utils.UintToByteArray(bits.uiValue);
             Array.Copy(b, 0, X_Out, 9, 4);
 
             
-            Freq.uiFreq = sampleRate;
-            Array.Copy(Utils.UintToByteArray(Freq.uiFreq), 0, X_Out, 13, 4);
+            bits.uiValue = sampleRate;
+            Array.Copy(Utils.UintToByteArray(bits.uiValue), 0, X_Out, 13, 4);
 
-            Freq.uiFreq = module;
+            bits.uiValue = module;
 
-            b = Utils.Uint16ToByteArray((ushort)Freq.uiFreq);
+            b = Utils.Uint16ToByteArray((ushort)bits.uiValue);
             Array.Copy(b, 0, X_Out, 17, 2);
 
-            Freq.uiFreq = index;
-            b = Utils.Uint16ToByteArray((ushort)Freq.uiFreq);
+            bits.uiValue = index;
+            b = Utils.Uint16ToByteArray((ushort)bits.uiValue);
             Array.Copy(b, 0, X_Out, 19, 2);
             
             // The bypass flag goes in the byte after the index.
