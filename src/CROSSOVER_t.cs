@@ -46,7 +46,7 @@ namespace FensaLix
             }
             for (int i = 0; i < 16; i++)
             {
-                Freq[i] = Utils.ByteArrayToFloat(ref bArray, index); //           Crossover Frequenct
+                Freq[i] = Utils.ByteArrayToFloat(ref bArray, index); //           Crossover Frequency
                 index += 4;
             }
             for (int i = 0; i < 16; i++)

@@ -87,7 +87,7 @@ namespace FensaLix
             Selected_XOver = 0;
             SelectedChannel = 0;
 
-            // Fixed index values per slot; they are not sent by either XOver overload shown here.
+            // Fixed index values per slot; the XOver overloads do not send them.
             XOver_Index[0] = 81;
             XOver_Index[1] = 51;
 
