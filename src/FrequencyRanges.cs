@@ -53,7 +53,7 @@ namespace FensaLix
         private Label label22;
         private Label label23;
         private Label label24;
-        private Button buttonCancel;
+        private Button buttonOK;
         private Button button2;
         private ErrorProvider errorProvider1;
 
@@ -208,7 +208,7 @@ namespace FensaLix
             this.label22 = new System.Windows.Forms.Label();
             this.label23 = new System.Windows.Forms.Label();
             this.label24 = new System.Windows.Forms.Label();
-            this.buttonCancel = new System.Windows.Forms.Button();
+            this.buttonOK = new System.Windows.Forms.Button();
             this.button2 = new System.Windows.Forms.Button();
             this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
             this.groupBox1.SuspendLayout();
@@ -764,15 +764,15 @@ namespace FensaLix
             this.label24.TabIndex = 0;
             this.label24.Text = "Channel 1";
             // 
-            // buttonCancel
+            // buttonOK
             // 
-            this.buttonCancel.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.buttonCancel.Location = new System.Drawing.Point(159, 259);
-            this.buttonCancel.Name = "buttonCancel";
-            this.buttonCancel.Size = new System.Drawing.Size(75, 23);
-            this.buttonCancel.TabIndex = 6;
-            this.buttonCancel.Text = "&OK";
-            this.buttonCancel.UseVisualStyleBackColor = true;
+            this.buttonOK.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.buttonOK.Location = new System.Drawing.Point(159, 259);
+            this.buttonOK.Name = "buttonOK";
+            this.buttonOK.Size = new System.Drawing.Size(75, 23);
+            this.buttonOK.TabIndex = 6;
+            this.buttonOK.Text = "&OK";
+            this.buttonOK.UseVisualStyleBackColor = true;
             // 
             // button2
             // 
@@ -795,7 +795,7 @@ namespace FensaLix
             this.CancelButton = this.button2;
             this.ClientSize = new System.Drawing.Size(368, 294);
             this.Controls.Add(this.button2);
-            this.Controls.Add(this.buttonCancel);
+            this.Controls.Add(this.buttonOK);
             this.Controls.Add(this.groupBox1);
             this.MaximizeBox = false;
             this.MinimizeBox = false;
