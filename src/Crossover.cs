@@ -64,10 +64,6 @@ namespace FensaLix
 
         public Crossover()
         {
-            XOver_Module = new int[16];
-            XOver_Index = new int[16];
-
-
             XOver_Module	= new int[16];
             XOver_Index	= new int[16];
             XOver_Freq = new double[16];
@@ -91,7 +87,7 @@ namespace FensaLix
             Selected_XOver = 0;
             SelectedChannel = 0;
 
-            // Fixed index values per slot; they are not sent by either XOver overload shown here.
+            // Fixed index values per slot; the XOver overloads do not send them.
             XOver_Index[0] = 81;
             XOver_Index[1] = 51;
 
@@ -165,16 +161,16 @@ namespace FensaLix
             }
         }
         /// <summary>
-        /// Both fields share the same four bytes, so setting fFreq and then reading uiFreq gives
+        /// Both fields share the same four bytes, so setting fValue and then reading uiValue gives
         /// the IEEE 754 bit pattern of the float.
         /// </summary>
         [StructLayout(LayoutKind.Explicit)]
         private struct float_union
         {
             [FieldOffset(0)]
-            public uint uiFreq;
+            public uint uiValue;
             [FieldOffset(0)]
-            public float fFreq;
+            public float fValue;
         }
 
         /// <summary>
@@ -263,22 +259,22 @@ namespace FensaLix
         {
             byte[] X_Out = new byte[17];
 
-            X_Out[0] = 0xd8;
-            byte[] b = new byte[4];
-            float_union Freq;
-            Freq.uiFreq = 0;
-            Freq.fFreq = 0;
+            X_Out[0] = Constants.CMD_FILTER_TRANSPOSED_CHAN;
+            byte[] b;
+            float_union bits;
+            bits.uiValue = 0;
+            bits.fValue = 0;
 
-            Freq.fFreq = (float)freq;
-            b = Utils.UintToByteArray(Freq.uiFreq);
+            bits.fValue = (float)freq;
+            b = Utils.UintToByteArray(bits.uiValue);
             Array.Copy(b, 0, X_Out, 1, 4);
 
-            Freq.fFreq = (float)Q;
-            b = Utils.UintToByteArray(Freq.uiFreq);
+            bits.fValue = (float)Q;
+            b = Utils.UintToByteArray(bits.uiValue);
             Array.Copy(b, 0, X_Out, 5, 4);
 
-            Freq.fFreq = (float)Gain;
-            b = Utils.UintToByteArray(Freq.uiFreq);
+            bits.fValue = (float)Gain;
+            b = Utils.UintToByteArray(bits.uiValue);
             Array.Copy(b, 0, X_Out, 9, 4);
 
             // Channel, order and type are cut to one byte, so values above 255 wrap.
@@ -312,37 +308,37 @@ namespace FensaLix
         public void XOver(double freq, double Q, double Gain, 
                             uint sampleRate, ushort module, ushort index, bool bypass)
         {
-            byte[] X_Out = new byte[64];
+            byte[] X_Out = new byte[Constants.USB_PACKET_SIZE];
 
-            X_Out[0] = 0xd9;
-            byte[] b = new byte[4];
-            float_union Freq;
-            Freq.uiFreq = 0;
-            Freq.fFreq = 0;
+            X_Out[0] = Constants.CMD_FILTER_TRANSPOSED;
+            byte[] b;
+            float_union bits;
+            bits.uiValue = 0;
+            bits.fValue = 0;
 
-            Freq.fFreq = (float)freq;
-            b = Utils.UintToByteArray(Freq.uiFreq);
+            bits.fValue = (float)freq;
+            b = Utils.UintToByteArray(bits.uiValue);
             Array.Copy(b, 0, X_Out, 1, 4);
 
-            Freq.fFreq = (float)Q;
-            b = Utils.UintToByteArray(Freq.uiFreq);
+            bits.fValue = (float)Q;
+            b = Utils.UintToByteArray(bits.uiValue);
             Array.Copy(b, 0, X_Out, 5, 4);
 
-            Freq.fFreq = (float)Gain;
-            b = Utils.UintToByteArray(Freq.uiFreq);
+            bits.fValue = (float)Gain;
+            b = Utils.UintToByteArray(bits.uiValue);
             Array.Copy(b, 0, X_Out, 9, 4);
 
             
-            Freq.uiFreq = sampleRate;
-            Array.Copy(Utils.UintToByteArray(Freq.uiFreq), 0, X_Out, 13, 4);
+            bits.uiValue = sampleRate;
+            Array.Copy(Utils.UintToByteArray(bits.uiValue), 0, X_Out, 13, 4);
 
-            Freq.uiFreq = module;
+            bits.uiValue = module;
 
-            b = Utils.Uint16ToByteArray((ushort)Freq.uiFreq);
+            b = Utils.Uint16ToByteArray((ushort)bits.uiValue);
             Array.Copy(b, 0, X_Out, 17, 2);
 
-            Freq.uiFreq = index;
-            b = Utils.Uint16ToByteArray((ushort)Freq.uiFreq);
+            bits.uiValue = index;
+            b = Utils.Uint16ToByteArray((ushort)bits.uiValue);
             Array.Copy(b, 0, X_Out, 19, 2);
             
             // The bypass flag goes in the byte after the index.

@@ -17,8 +17,8 @@ namespace FensaLix
         /// <summary>
         /// 65 bytes per buffer, one more than the 64-byte message built in SendLong.
         /// </summary>
-        public static byte[] read_array = new byte[65];
-        public static byte[] write_array = new byte[65];
+        public static byte[] read_array = new byte[Constants.PACKET_SIZE];
+        public static byte[] write_array = new byte[Constants.PACKET_SIZE];
 
         
 
@@ -71,14 +71,14 @@ namespace FensaLix
 
         public static bool SendLong(uint module, uint index, uint[] data)
         {
-            int length = 64;
+            int length = Constants.USB_PACKET_SIZE;
             int i = 0;
             ushort checksum = 0;
             byte[] msg = new byte[length];
 
             // Unlike the other overloads, this one sends only the low byte of module and a fixed
             // first byte instead of a command parameter.
-            msg[i++] = 0xDC;
+            msg[i++] = Constants.CMD_SET_MULTIPLE_DSP_REG;
             msg[i++] = (byte)module;
             msg[i++] = (byte)(index>>8);
             msg[i++] = (byte)(index);

@@ -31,7 +31,7 @@ namespace FensaLix
 
 				uint Index = uint.Parse(Utils.RemoveHex(textBoxMCVIndex.Text), System.Globalization.NumberStyles.HexNumber);
 
-				DSPFunctions.GetLong(19, ID, Index);
+				DSPFunctions.GetLong(Constants.DSP_TO_MCV, ID, Index);
 			}
 			catch (Exception ex)
 			{
@@ -47,7 +47,7 @@ namespace FensaLix
 				uint ID = uint.Parse(Utils.RemoveHex(textBoxMCVModule.Text), System.Globalization.NumberStyles.HexNumber);
 				uint Index = uint.Parse(Utils.RemoveHex(textBoxMCVIndex.Text), System.Globalization.NumberStyles.HexNumber);
 
-				bool ok = DSPFunctions.SendLong((byte)18, ID, Index, Value);
+				DSPFunctions.SendLong(Constants.MCV_TO_DSP, ID, Index, Value);
 			}
 			catch (Exception ex)
 			{
@@ -113,10 +113,9 @@ namespace FensaLix
                 byte device = byte.Parse(Utils.RemoveHex(textBoxDevice.Text), System.Globalization.NumberStyles.HexNumber);
                 byte map = byte.Parse(Utils.RemoveHex(textBoxMAP.Text), System.Globalization.NumberStyles.HexNumber);
                 byte data = byte.Parse(Utils.RemoveHex(textBoxDataI2C_Set.Text), System.Globalization.NumberStyles.HexNumber);
-				bool fail = Utils.WriteI2C(device, map, data);
+				bool ok = Utils.WriteI2C(device, map, data);
 
-                // A true result from WriteI2C is treated as success.
-                if (fail == false)
+                if (ok == false)
                 {
                     toolStripStatusLabel1.Text = "WriteI2C() failed";
                     toolStripStatusLabel1.ForeColor = System.Drawing.Color.Red;
@@ -148,9 +147,9 @@ namespace FensaLix
                 byte device = byte.Parse(Utils.RemoveHex(textBoxDevice.Text), System.Globalization.NumberStyles.HexNumber);
                 byte map = byte.Parse(Utils.RemoveHex(textBoxMAP.Text), System.Globalization.NumberStyles.HexNumber);
 
-                bool fail = Utils.ReadI2C(device, map, ref dataRead);
+                bool ok = Utils.ReadI2C(device, map, ref dataRead);
 
-                if (fail == false)
+                if (ok == false)
                 {
                     toolStripStatusLabel1.Text = "ReadI2C() failed";
                     toolStripStatusLabel1.ForeColor = System.Drawing.Color.Red;
